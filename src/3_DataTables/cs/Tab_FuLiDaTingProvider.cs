@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_FuLiDaTingProvider : DataInstance<Tab_FuLiDaTing>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_FunctionBaseProvider : DataInstance<Tab_FunctionBase>
+    {
+    }
+}

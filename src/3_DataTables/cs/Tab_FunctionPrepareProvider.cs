@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_FunctionPrepareProvider : DataInstance<Tab_FunctionPrepare>
+    {
+    }
+}

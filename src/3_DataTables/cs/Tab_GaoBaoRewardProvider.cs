@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_GaoBaoRewardProvider : DataInstance<Tab_GaoBaoReward>
+    {
+    }
+}

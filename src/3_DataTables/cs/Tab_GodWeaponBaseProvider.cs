@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_GodWeaponBaseProvider : DataInstance<Tab_GodWeaponBase>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_GodWeaponLevelProvider : DataInstance<Tab_GodWeaponLevel>
+    {
+    }
+}

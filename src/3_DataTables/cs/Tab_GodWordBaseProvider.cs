@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_GodWordBaseProvider : DataInstance<Tab_GodWordBase>
+    {
+    }
+}

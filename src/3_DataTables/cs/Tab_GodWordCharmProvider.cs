@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_GodWordCharmProvider : DataInstance<Tab_GodWordCharm>
+    {
+    }
+}

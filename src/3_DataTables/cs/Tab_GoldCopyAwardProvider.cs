@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_GoldCopyAwardProvider : DataInstance<Tab_GoldCopyAward>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_GoldenBadgeBaseProvider : DataInstance<Tab_GoldenBadgeBase>
+    {
+    }
+}

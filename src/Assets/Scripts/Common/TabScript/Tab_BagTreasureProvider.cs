@@ -1,0 +1,5 @@
+namespace Shark {
+	public class Tab_BagTreasureProvider : DataInstance<Tab_BagTreasure>
+	{
+	}
+}

@@ -1,0 +1,5 @@
+namespace Shark {
+	public class Tab_BaiWanHaoLiProvider : DataInstance<Tab_BaiWanHaoLi>
+	{
+	}
+}

@@ -1,0 +1,5 @@
+namespace Shark {
+	public class Tab_BattlefieldCampLevelBuffProvider : DataInstance<Tab_BattlefieldCampLevelBuff>
+	{
+	}
+}

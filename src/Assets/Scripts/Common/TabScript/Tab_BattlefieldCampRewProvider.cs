@@ -1,0 +1,5 @@
+namespace Shark {
+	public class Tab_BattlefieldCampRewProvider : DataInstance<Tab_BattlefieldCampRew>
+	{
+	}
+}

@@ -1,0 +1,5 @@
+namespace Shark {
+	public class Tab_BattlefieldCollectionRewProvider : DataInstance<Tab_BattlefieldCollectionRew>
+	{
+	}
+}

@@ -1,0 +1,5 @@
+namespace Shark {
+	public class Tab_BattlefieldRankRewProvider : DataInstance<Tab_BattlefieldRankRew>
+	{
+	}
+}

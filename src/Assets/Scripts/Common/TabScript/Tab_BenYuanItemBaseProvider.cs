@@ -1,0 +1,5 @@
+namespace Shark {
+	public class Tab_BenYuanItemBaseProvider : DataInstance<Tab_BenYuanItemBase>
+	{
+	}
+}

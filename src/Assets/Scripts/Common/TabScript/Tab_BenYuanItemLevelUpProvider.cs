@@ -1,0 +1,5 @@
+namespace Shark {
+	public class Tab_BenYuanItemLevelUpProvider : DataInstance<Tab_BenYuanItemLevelUp>
+	{
+	}
+}

@@ -1,0 +1,5 @@
+namespace Shark {
+	public class Tab_baiwanjijie2Provider : DataInstance<Tab_baiwanjijie2>
+	{
+	}
+}

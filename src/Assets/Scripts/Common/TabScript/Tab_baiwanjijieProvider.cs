@@ -1,0 +1,5 @@
+namespace Shark {
+	public class Tab_baiwanjijieProvider : DataInstance<Tab_baiwanjijie>
+	{
+	}
+}

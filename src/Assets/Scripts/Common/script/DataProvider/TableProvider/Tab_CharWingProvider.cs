@@ -1,0 +1,14 @@
+using UnityEngine;
+
+using Shark;
+
+//------------------------------------------------
+// TabGen auto generated code, don't modify it!
+//------------------------------------------------
+
+namespace Shark
+{
+    public class Tab_CharWingProvider : DataInstance<Tab_CharWing>
+    {
+    }
+}

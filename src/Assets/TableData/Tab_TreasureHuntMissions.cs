@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Shark
+{
+public class Tab_TreasureHuntMissionsProvider : DataInstance<Tab_TreasureHuntMissions>
+{
+}
+
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Shark
+{
+public class Tab_TreasureHuntShopItemProvider : DataInstance<Tab_TreasureHuntShopItem>
+{
+}
+
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Shark
+{
+public class Tab_VipDayGiftProvider : DataInstance<Tab_VipDayGift>
+{
+}
+
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Shark
+{
+public class Tab_VipEnjoyGiftProvider : DataInstance<Tab_VipEnjoyGift>
+{
+}
+
+}

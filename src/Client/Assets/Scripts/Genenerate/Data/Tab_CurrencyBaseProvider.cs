@@ -1,0 +1,9 @@
+using Shark;
+using UnityEngine;
+
+namespace Shark
+{
+    public class Tab_CurrencyBaseProvider:DataInstance<Tab_CurrencyBase>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Shark;
+using UnityEngine;
+
+namespace Shark
+{
+    public class Tab_DestinyBloodItemProvider:DataInstance<Tab_DestinyBloodItem>
+    {
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Shark
+{
+    public class Tab_ArtifactBaseLevelUpSpecial : IDataUnit
+    {
+        // 数据结构
+        public int     Id;   // Id
+        public long    Exp; //所需经验
+        public List<int> AttrIdList = new List<int>();   //强化属性
+        public List<int> AttrValueList = new List<int>();   //属性增加值
+        
+        // 是否被延迟加载了
+        private string dataRow = string.Empty;
+        private bool mIsInit = false;
+        
+        #region 通用接口实现
+        
+        public void Load(string dataRow)
+        {
+            if(DataProvider.IsDelayLoad)
+            {
+                this.dataRow = dataRow;
+                Id = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
+                return;
+            }
+                
+            //开始解析数据
+            string[] items = dataRow.Split('\t');
+            Id = int.Parse(items[0]);
+            this.Exp = long.Parse(items[1]);
+            AttrIdList.Add(int.Parse(items[2]));
+            AttrValueList.Add(int.Parse(items[3]));
+            AttrIdList.Add(int.Parse(items[4]));
+            AttrValueList.Add(int.Parse(items[5]));
+            AttrIdList.Add(int.Parse(items[6]));
+            AttrValueList.Add(int.Parse(items[7]));
+            mIsInit = true;
+        }
+        
+        /// <summary>
+        /// 获得ID
+        /// </summary>
+        public int GetId()
+        {
+            return Id;
+        }
+        
+        /// <summary>
+        /// 延迟初始化
+        /// </summary>
+        private void Init()
+        {
+            string[] items = dataRow.Split('\t');
+            this.Exp = long.Parse(items[1]);
+            AttrIdList.Add(int.Parse(items[2]));
+            AttrValueList.Add(int.Parse(items[3]));
+            AttrIdList.Add(int.Parse(items[4]));
+            AttrValueList.Add(int.Parse(items[5]));
+            AttrIdList.Add(int.Parse(items[6]));
+            AttrValueList.Add(int.Parse(items[7]));
+            mIsInit = true;
+            dataRow = string.Empty;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_JieyuanBoxWeightProvider : DataInstance<Tab_JieyuanBoxWeight>
+    {
+    }
+}

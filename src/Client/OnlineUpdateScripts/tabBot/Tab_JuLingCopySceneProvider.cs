@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_JuLingCopySceneProvider : DataInstance<Tab_JuLingCopyScene>
+    {
+    }
+}

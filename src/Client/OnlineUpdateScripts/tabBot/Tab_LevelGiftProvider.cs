@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_LevelGiftProvider : DataInstance<Tab_LevelGift>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_LevelSealItemExpProvider : DataInstance<Tab_LevelSealItemExp>
+    {
+    }
+}

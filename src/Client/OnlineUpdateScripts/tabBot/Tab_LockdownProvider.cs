@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_LockdownProvider : DataInstance<Tab_Lockdown>
+    {
+    }
+}

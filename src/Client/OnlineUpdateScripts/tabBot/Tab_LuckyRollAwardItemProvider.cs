@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_LuckyRollAwardItemProvider : DataInstance<Tab_LuckyRollAwardItem>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MailProvider : DataInstance<Tab_Mail>
+    {
+    }
+}

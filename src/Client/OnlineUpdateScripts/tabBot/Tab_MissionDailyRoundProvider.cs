@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionDailyRoundProvider : DataInstance<Tab_MissionDailyRound>
+    {
+    }
+}

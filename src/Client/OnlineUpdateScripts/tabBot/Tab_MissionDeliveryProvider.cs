@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionDeliveryProvider : DataInstance<Tab_MissionDelivery>
+    {
+    }
+}

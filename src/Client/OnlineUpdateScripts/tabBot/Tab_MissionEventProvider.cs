@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionEventProvider : DataInstance<Tab_MissionEvent>
+    {
+    }
+}

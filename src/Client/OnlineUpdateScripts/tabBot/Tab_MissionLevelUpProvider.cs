@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionLevelUpProvider : DataInstance<Tab_MissionLevelUp>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_MissionOperationNumProvider : DataInstance<Tab_MissionOperationNum>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_MonitorBaseProvider : DataInstance<Tab_MonitorBase>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_MonsterGroupProvider : DataInstance<Tab_MonsterGroup>
+	{
+	}
+}

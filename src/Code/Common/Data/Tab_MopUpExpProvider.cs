@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_MopUpExpProvider : DataInstance<Tab_MopUpExp>
+	{
+	}
+}

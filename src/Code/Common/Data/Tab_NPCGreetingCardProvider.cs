@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_NPCGreetingCardProvider : DataInstance<Tab_NPCGreetingCard>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_NpcPatrolPathProvider : DataInstance<Tab_NpcPatrolPath>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_OldGodItemWeightProvider : DataInstance<Tab_OldGodItemWeight>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_PVEAttackRateProvider : DataInstance<Tab_PVEAttackRate>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_PVPAttackRateProvider : DataInstance<Tab_PVPAttackRate>
+	{
+	}
+}

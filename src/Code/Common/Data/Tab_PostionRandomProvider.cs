@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_PostionRandomProvider : DataInstance<Tab_PostionRandom>
+	{
+	}
+}

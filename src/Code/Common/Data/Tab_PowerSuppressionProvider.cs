@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_PowerSuppressionProvider : DataInstance<Tab_PowerSuppression>
+	{
+	}
+}

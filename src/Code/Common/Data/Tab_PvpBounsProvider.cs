@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_PvpBounsProvider : DataInstance<Tab_PvpBouns>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_PvpRobotProvider : DataInstance<Tab_PvpRobot>
+	{
+	}
+}

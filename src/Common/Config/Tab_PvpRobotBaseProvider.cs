@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_PvpRobotBaseProvider:DataInstance<Tab_PvpRobotBase>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RebateChannelKeyProvider:DataInstance<Tab_RebateChannelKey>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RechargeRebateProvider:DataInstance<Tab_RechargeRebate>
+	{
+	}
+}

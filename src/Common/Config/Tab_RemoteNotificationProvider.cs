@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RemoteNotificationProvider:DataInstance<Tab_RemoteNotification>
+	{
+	}
+}

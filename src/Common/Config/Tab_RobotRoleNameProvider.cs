@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RobotRoleNameProvider:DataInstance<Tab_RobotRoleName>
+	{
+	}
+}

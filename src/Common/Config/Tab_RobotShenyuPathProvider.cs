@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RobotShenyuPathProvider:DataInstance<Tab_RobotShenyuPath>
+	{
+	}
+}

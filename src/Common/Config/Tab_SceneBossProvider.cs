@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SceneBossProvider:DataInstance<Tab_SceneBoss>
+	{
+	}
+}

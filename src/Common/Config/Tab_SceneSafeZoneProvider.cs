@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SceneSafeZoneProvider:DataInstance<Tab_SceneSafeZone>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_ServerConfigListProvider:DataInstance<Tab_ServerConfigList>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_ShenShiKuangMaiMonsterProvider:DataInstance<Tab_ShenShiKuangMaiMonster>
+	{
+	}
+}

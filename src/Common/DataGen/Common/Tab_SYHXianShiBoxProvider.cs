@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHXianShiBoxProvider : DataInstance<Tab_SYHXianShiBox>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHXianShiQiangGouProvider : DataInstance<Tab_SYHXianShiQiangGou>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHXianYuMissionProvider : DataInstance<Tab_SYHXianYuMission>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHXianYuQmlhProvider : DataInstance<Tab_SYHXianYuQmlh>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHXianYuShengHuiAwardProvider : DataInstance<Tab_SYHXianYuShengHuiAward>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHXianYuShengHuiBaseProvider : DataInstance<Tab_SYHXianYuShengHuiBase>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHYuanBaoInvestProvider : DataInstance<Tab_SYHYuanBaoInvest>
+	{
+	}
+}

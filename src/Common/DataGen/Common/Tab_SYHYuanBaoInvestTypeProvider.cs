@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHYuanBaoInvestTypeProvider : DataInstance<Tab_SYHYuanBaoInvestType>
+	{
+	}
+}

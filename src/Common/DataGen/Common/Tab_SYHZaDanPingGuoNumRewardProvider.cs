@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHZaDanPingGuoNumRewardProvider : DataInstance<Tab_SYHZaDanPingGuoNumReward>
+	{
+	}
+}

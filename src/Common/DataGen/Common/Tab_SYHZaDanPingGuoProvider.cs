@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHZaDanPingGuoProvider : DataInstance<Tab_SYHZaDanPingGuo>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_TaiGuRelicBaseProvider : DataInstance<Tab_TaiGuRelicBase>
+	{
+	}
+}

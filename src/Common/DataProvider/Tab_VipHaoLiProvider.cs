@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Shark
+{
+public class Tab_VipHaoLiProvider : DataInstance<Tab_VipHaoLi>
+{
+}
+
+}

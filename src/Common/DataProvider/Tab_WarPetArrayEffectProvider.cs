@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Shark
+{
+public class Tab_WarPetArrayEffectProvider : DataInstance<Tab_WarPetArrayEffect>
+{
+}
+
+}

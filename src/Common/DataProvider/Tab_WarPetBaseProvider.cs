@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Shark
+{
+public class Tab_WarPetBaseProvider : DataInstance<Tab_WarPetBase>
+{
+}
+
+}

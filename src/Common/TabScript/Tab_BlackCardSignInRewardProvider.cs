@@ -1,0 +1,5 @@
+namespace Shark {
+	public class Tab_BlackCardSignInRewardProvider : DataInstance<Tab_BlackCardSignInReward>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_AIConfigProvider : DataInstance<Tab_AIConfig>
+    {
+    }
+}

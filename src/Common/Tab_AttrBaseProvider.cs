@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_AttrBaseProvider : DataInstance<Tab_AttrBase>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+		    public class Tab_SYHZaDanPingGuoShowProvider : DataInstance<Tab_SYHZaDanPingGuoShow>
+    {
+    }
+}

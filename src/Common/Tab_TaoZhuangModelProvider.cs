@@ -1,0 +1,6 @@
+namespace Shark
+{
+		    public class Tab_TaoZhuangModelProvider : DataInstance<Tab_TaoZhuangModel>
+    {
+    }
+}

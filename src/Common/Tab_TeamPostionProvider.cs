@@ -1,0 +1,6 @@
+namespace Shark
+{
+		    public class Tab_TeamPostionProvider : DataInstance<Tab_TeamPostion>
+    {
+    }
+}

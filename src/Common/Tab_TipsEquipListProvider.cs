@@ -1,0 +1,6 @@
+namespace Shark
+{
+		    public class Tab_TipsEquipListProvider : DataInstance<Tab_TipsEquipList>
+    {
+    }
+}

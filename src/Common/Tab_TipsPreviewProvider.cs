@@ -1,0 +1,6 @@
+namespace Shark
+{
+		    public class Tab_TipsPreviewProvider : DataInstance<Tab_TipsPreview>
+    {
+    }
+}

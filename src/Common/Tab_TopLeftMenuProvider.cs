@@ -1,0 +1,6 @@
+namespace Shark
+{
+		    public class Tab_TopLeftMenuProvider : DataInstance<Tab_TopLeftMenu>
+    {
+    }
+}

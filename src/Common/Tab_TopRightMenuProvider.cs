@@ -1,0 +1,6 @@
+namespace Shark
+{
+		    public class Tab_TopRightMenuProvider : DataInstance<Tab_TopRightMenu>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_ZhanLingLibaoProvider : DataInstance<Tab_ZhanLingLibao>
+	{
+	}
+}

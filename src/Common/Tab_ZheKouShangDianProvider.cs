@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_ZheKouShangDianProvider : DataInstance<Tab_ZheKouShangDian>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_ZhongShenDianProvider : DataInstance<Tab_ZhongShenDian>
+	{
+	}
+}

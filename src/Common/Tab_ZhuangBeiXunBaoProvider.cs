@@ -1,0 +1,7 @@
+namespace Shark
+{
+    public class Tab_ZhuangBeiXunBaoProvider : DataInstance<Tab_ZhuangBeiXunBao>
+    {
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionBaseProvider : DataInstance<Tab_MissionBase>
+    {       
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionBonusProvider : DataInstance<Tab_MissionBonus>
+    {       
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionCollectItemProvider : DataInstance<Tab_MissionCollectItem>
+    {       
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionCopySceneProvider : DataInstance<Tab_MissionCopyScene>
+    {       
+    }
+}

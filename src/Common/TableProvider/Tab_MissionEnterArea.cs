@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionEnterAreaProvider : DataInstance<Tab_MissionEnterArea>
+    {       
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionFailedBaseProvider : DataInstance<Tab_MissionFailedBase>
+    {       
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionFailedConditionProvider : DataInstance<Tab_MissionFailedCondition>
+    {       
+    }
+}

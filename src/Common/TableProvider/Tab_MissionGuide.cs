@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionGuideProvider : DataInstance<Tab_MissionGuide>
+    {       
+    }
+}

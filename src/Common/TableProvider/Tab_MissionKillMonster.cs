@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionKillMonsterProvider : DataInstance<Tab_MissionKillMonster>
+    {       
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionLimitProvider : DataInstance<Tab_MissionLimit>
+    {       
+    }
+}

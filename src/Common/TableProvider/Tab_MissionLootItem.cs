@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionLootItemProvider : DataInstance<Tab_MissionLootItem>
+    {       
+    }
+}

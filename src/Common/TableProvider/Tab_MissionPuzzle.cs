@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_MissionPuzzleProvider : DataInstance<Tab_MissionPuzzle>
+    {       
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_TaiGuRelicShopItemProvider : DataInstance<Tab_TaiGuRelicShopItem>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_TaoZhuangAttrProvider : DataInstance<Tab_TaoZhuangAttr>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_TaoZhuangBaseProvider : DataInstance<Tab_TaoZhuangBase>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_TeamPlatformProvider : DataInstance<Tab_TeamPlatform>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_TeamShipProvider : DataInstance<Tab_TeamShip>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_TheInheritProvider : DataInstance<Tab_TheInherit>
+	{
+	}
+}

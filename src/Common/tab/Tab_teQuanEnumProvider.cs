@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_teQuanEnumProvider : DataInstance<Tab_teQuanEnum>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_teQuanGainProvider : DataInstance<Tab_teQuanGain>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EmotionClassProvider:DataInstance<Tab_EmotionClass>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipAttrProvider:DataInstance<Tab_EquipAttr>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipAttrRateProvider:DataInstance<Tab_EquipAttrRate>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipAttrValueProvider:DataInstance<Tab_EquipAttrValue>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipCollectBaseProvider:DataInstance<Tab_EquipCollectBase>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipCollectClassProvider:DataInstance<Tab_EquipCollectClass>
+    {
+    }
+}

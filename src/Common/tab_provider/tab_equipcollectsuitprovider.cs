@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipCollectSuitProvider:DataInstance<Tab_EquipCollectSuit>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SYHFestivalDicProvider : DataInstance<Tab_SYHFestivalDic>
+    {
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SkillCamAnimProvider : DataInstance<Tab_SkillCamAnim>
+    {
+	}
+}

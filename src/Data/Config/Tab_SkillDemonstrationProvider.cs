@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SkillDemonstrationProvider : DataInstance<Tab_SkillDemonstration>
+    {
+	}
+}

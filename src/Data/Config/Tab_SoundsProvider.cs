@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_SoundsProvider : DataInstance<Tab_Sounds>
+    {
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_StarSoulPaoPaoProvider : DataInstance<Tab_StarSoulPaoPao>
+    {
+	}
+}

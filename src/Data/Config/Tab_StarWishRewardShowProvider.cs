@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_StarWishRewardShowProvider : DataInstance<Tab_StarWishRewardShow>
+    {
+	}
+}

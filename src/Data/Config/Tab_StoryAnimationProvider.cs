@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_StoryAnimationProvider : DataInstance<Tab_StoryAnimation>
+    {
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_StrDictionaryProvider : DataInstance<Tab_StrDictionary>
+    {
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_StrLoadingProvider : DataInstance<Tab_StrLoading>
+    {
+	}
+}

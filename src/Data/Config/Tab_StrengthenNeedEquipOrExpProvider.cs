@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_StrengthenNeedEquipOrExpProvider : DataInstance<Tab_StrengthenNeedEquipOrExp>
+    {
+	}
+}

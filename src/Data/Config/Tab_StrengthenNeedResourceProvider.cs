@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_StrengthenNeedResourceProvider : DataInstance<Tab_StrengthenNeedResource>
+    {
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_StrengthenRateProvider : DataInstance<Tab_StrengthenRate>
+    {
+	}
+}

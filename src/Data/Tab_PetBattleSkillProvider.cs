@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_PetBattleSkillProvider : DataInstance<Tab_PetBattleSkill>
+    {
+    }
+}

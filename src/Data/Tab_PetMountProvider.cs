@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_PetMountProvider : DataInstance<Tab_PetMount>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_PlayerLevelAttrProvider : DataInstance<Tab_PlayerLevelAttr>
+    {
+    }
+}

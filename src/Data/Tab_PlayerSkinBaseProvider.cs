@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_PlayerSkinBaseProvider : DataInstance<Tab_PlayerSkinBase>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_PlayerSkinColorProvider : DataInstance<Tab_PlayerSkinColor>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_PlayerSkinLevelUpProvider : DataInstance<Tab_PlayerSkinLevelUp>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_PlayerSkinPartProvider : DataInstance<Tab_PlayerSkinPart>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_PoseBaseProvider : DataInstance<Tab_PoseBase>
+    {
+    }
+}

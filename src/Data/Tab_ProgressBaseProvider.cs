@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_ProgressBaseProvider : DataInstance<Tab_ProgressBase>
+    {
+    }
+}

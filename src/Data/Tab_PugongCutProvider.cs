@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_PugongCutProvider : DataInstance<Tab_PugongCut>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RMBProvider:DataInstance<Tab_RMB>
+	{
+	}
+}//namespace Shark

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RewardSurveyConfigProvider:DataInstance<Tab_RewardSurveyConfig>
+	{
+	}
+}//namespace Shark

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RobotBaseProvider:DataInstance<Tab_RobotBase>
+	{
+	}
+}//namespace Shark

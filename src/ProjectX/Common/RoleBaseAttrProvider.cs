@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RoleBaseAttrProvider:DataInstance<Tab_RoleBaseAttr>
+	{
+	}
+}//namespace Shark

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RongYaoCollectionAwakeProvider:DataInstance<Tab_RongYaoCollectionAwake>
+	{
+	}
+}//namespace Shark

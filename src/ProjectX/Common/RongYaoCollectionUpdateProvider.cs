@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RongYaoCollectionUpdateProvider:DataInstance<Tab_RongYaoCollectionUpdate>
+	{
+	}
+}//namespace Shark

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipCollectSuitInfoProvider : DataInstance<Tab_EquipCollectSuitInfo>
+    {
+    }
+}

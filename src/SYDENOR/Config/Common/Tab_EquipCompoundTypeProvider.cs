@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipCompoundTypeProvider : DataInstance<Tab_EquipCompoundType>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipCompoundTypeShenZhuangProvider : DataInstance<Tab_EquipCompoundTypeShenZhuang>
+    {
+    }
+}

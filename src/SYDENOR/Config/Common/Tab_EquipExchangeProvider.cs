@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipExchangeProvider : DataInstance<Tab_EquipExchange>
+    {
+    }
+}

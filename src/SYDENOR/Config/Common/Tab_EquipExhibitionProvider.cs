@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipExhibitionProvider : DataInstance<Tab_EquipExhibition>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipExtraAttrProvider : DataInstance<Tab_EquipExtraAttr>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipFavPointProvider : DataInstance<Tab_EquipFavPoint>
+    {
+    }
+}

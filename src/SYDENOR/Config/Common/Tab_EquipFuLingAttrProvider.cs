@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipFuLingAttrProvider : DataInstance<Tab_EquipFuLingAttr>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipFuLingLevelUpProvider : DataInstance<Tab_EquipFuLingLevelUp>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipFusionAttrProvider : DataInstance<Tab_EquipFusionAttr>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipFusionBaseProvider : DataInstance<Tab_EquipFusionBase>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipPartZhuHunBaoShiProvider : DataInstance<Tab_EquipPartZhuHunBaoShi>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+    public class Tab_EquipPartZhuHunProvider : DataInstance<Tab_EquipPartZhuHun>
+    {
+    }
+}

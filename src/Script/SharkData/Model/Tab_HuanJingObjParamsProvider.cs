@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_HuanJingObjParamsProvider : DataInstance<Tab_HuanJingObjParams>
+	{
+	}
+}

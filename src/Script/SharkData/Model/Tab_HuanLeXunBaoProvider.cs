@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_HuanLeXunBaoProvider : DataInstance<Tab_HuanLeXunBao>
+	{
+	}
+}

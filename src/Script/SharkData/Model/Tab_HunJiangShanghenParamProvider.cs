@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_HunJiangShanghenParamProvider : DataInstance<Tab_HunJiangShanghenParam>
+	{
+	}
+}

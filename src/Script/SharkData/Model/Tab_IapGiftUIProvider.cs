@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_IapGiftUIProvider : DataInstance<Tab_IapGiftUI>
+	{
+	}
+}

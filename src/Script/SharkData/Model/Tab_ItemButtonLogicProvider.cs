@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_ItemButtonLogicProvider : DataInstance<Tab_ItemButtonLogic>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_ItemCompoundTypeSettingProvider : DataInstance<Tab_ItemCompoundTypeSetting>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_JiLingTreeBaseProvider : DataInstance<Tab_JiLingTreeBase>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_JiYiCardProvider : DataInstance<Tab_JiYiCard>
+	{
+	}
+}

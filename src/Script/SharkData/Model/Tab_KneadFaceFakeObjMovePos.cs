@@ -1,0 +1,71 @@
+using System;
+
+namespace Shark
+{
+	public class Tab_KneadFaceFakeObjMovePos : IDataUnit
+	{
+		public int Id;
+		public float NearPosX;
+		public float NearPosY;
+		public float NearPosZ;
+		public float NearRotateX;
+		public float NearRotateY;
+		public float NearRotateZ;
+		public float FarPosX;
+		public float FarPosY;
+		public float FarPosZ;
+		public float FarRotateX;
+		public float FarRotateY;
+		public float FarRotateZ;
+		public void Load(string dataRow)
+		{
+			if (DataProvider.IsDelayLoad)
+			{
+				this.dataRow = dataRow;
+				this.Id = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
+			}
+			else
+			{
+				string[] array = dataRow.Split(new char[]{ '\t' });
+				this.Id = int.Parse(array[0]);
+				this.NearPosX = float.Parse(array[1]);
+				this.NearPosY = float.Parse(array[2]);
+				this.NearPosZ = float.Parse(array[3]);
+				this.NearRotateX = float.Parse(array[4]);
+				this.NearRotateY = float.Parse(array[5]);
+				this.NearRotateZ = float.Parse(array[6]);
+				this.FarPosX = float.Parse(array[7]);
+				this.FarPosY = float.Parse(array[8]);
+				this.FarPosZ = float.Parse(array[9]);
+				this.FarRotateX = float.Parse(array[10]);
+				this.FarRotateY = float.Parse(array[11]);
+				this.FarRotateZ = float.Parse(array[12]);
+				this.mIsInit = true;
+			}
+		}
+		public int GetId()
+		{
+			return this.Id;
+		}
+		private void Init()
+		{
+			string[] array = this.dataRow.Split(new char[]{ '\t' });
+			this.NearPosX = float.Parse(array[1]);
+			this.NearPosY = float.Parse(array[2]);
+			this.NearPosZ = float.Parse(array[3]);
+			this.NearRotateX = float.Parse(array[4]);
+			this.NearRotateY = float.Parse(array[5]);
+			this.NearRotateZ = float.Parse(array[6]);
+			this.FarPosX = float.Parse(array[7]);
+			this.FarPosY = float.Parse(array[8]);
+			this.FarPosZ = float.Parse(array[9]);
+			this.FarRotateX = float.Parse(array[10]);
+			this.FarRotateY = float.Parse(array[11]);
+			this.FarRotateZ = float.Parse(array[12]);
+			this.mIsInit = true;
+			this.dataRow = string.Empty;
+		}
+		private string dataRow = string.Empty;
+		private bool mIsInit = false;
+	}
+}

@@ -1,0 +1,71 @@
+using System;
+
+namespace Shark
+{
+	public class Tab_KneadFaceOfEye : IDataUnit
+	{
+		public int Id;
+		public int MenPai;
+		public int Sex;
+		public float EyeOffX;
+		public float EyeOffY;
+		public float EyeScaleX;
+		public float EyeScaleY;
+		public float EyeXLimitMin;
+		public float EyeXLimitMax;
+		public float EyeYLimitMin;
+		public float EyeYLimitMax;
+		public string EyeResPath;
+		public string EyeIcon;
+		public void Load(string dataRow)
+		{
+			if (DataProvider.IsDelayLoad)
+			{
+				this.dataRow = dataRow;
+				this.Id = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
+			}
+			else
+			{
+				string[] array = dataRow.Split(new char[]{ '\t' });
+				this.Id = int.Parse(array[0]);
+				this.MenPai = int.Parse(array[1]);
+				this.Sex = int.Parse(array[2]);
+				this.EyeOffX = float.Parse(array[3]);
+				this.EyeOffY = float.Parse(array[4]);
+				this.EyeScaleX = float.Parse(array[5]);
+				this.EyeScaleY = float.Parse(array[6]);
+				this.EyeXLimitMin = float.Parse(array[7]);
+				this.EyeXLimitMax = float.Parse(array[8]);
+				this.EyeYLimitMin = float.Parse(array[9]);
+				this.EyeYLimitMax = float.Parse(array[10]);
+				this.EyeResPath = array[11];
+				this.EyeIcon = array[12];
+				this.mIsInit = true;
+			}
+		}
+		public int GetId()
+		{
+			return this.Id;
+		}
+		private void Init()
+		{
+			string[] array = this.dataRow.Split(new char[]{ '\t' });
+			this.MenPai = int.Parse(array[1]);
+			this.Sex = int.Parse(array[2]);
+			this.EyeOffX = float.Parse(array[3]);
+			this.EyeOffY = float.Parse(array[4]);
+			this.EyeScaleX = float.Parse(array[5]);
+			this.EyeScaleY = float.Parse(array[6]);
+			this.EyeXLimitMin = float.Parse(array[7]);
+			this.EyeXLimitMax = float.Parse(array[8]);
+			this.EyeYLimitMin = float.Parse(array[9]);
+			this.EyeYLimitMax = float.Parse(array[10]);
+			this.EyeResPath = array[11];
+			this.EyeIcon = array[12];
+			this.mIsInit = true;
+			this.dataRow = string.Empty;
+		}
+		private string dataRow = string.Empty;
+		private bool mIsInit = false;
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_KneadFaceOfEyeBrowProvider : DataInstance<Tab_KneadFaceOfEyeBrow>
+	{
+	}
+}

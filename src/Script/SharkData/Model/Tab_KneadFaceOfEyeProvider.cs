@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_KneadFaceOfEyeProvider : DataInstance<Tab_KneadFaceOfEye>
+	{
+	}
+}

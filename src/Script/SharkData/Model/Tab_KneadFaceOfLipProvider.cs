@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_KneadFaceOfLipProvider : DataInstance<Tab_KneadFaceOfLip>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_KneadFaceOfPrefabProvider : DataInstance<Tab_KneadFaceOfPrefab>
+	{
+	}
+}

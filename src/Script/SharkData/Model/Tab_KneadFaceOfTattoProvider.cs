@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_KneadFaceOfTattoProvider : DataInstance<Tab_KneadFaceOfTatto>
+	{
+	}
+}

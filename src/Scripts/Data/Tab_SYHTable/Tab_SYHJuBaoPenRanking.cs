@@ -1,0 +1,7 @@
+using Shark;
+
+namespace Shark
+{
+    public class Tab_SYHJuBaoPenRankingProvider : DataInstance<Tab_SYHJuBaoPenRanking> { };
+
+}

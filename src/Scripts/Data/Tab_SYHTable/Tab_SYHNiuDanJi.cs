@@ -1,0 +1,7 @@
+using Shark;
+
+namespace Shark
+{
+    public class Tab_SYHNiuDanJiProvider : DataInstance<Tab_SYHNiuDanJi> { };
+
+}

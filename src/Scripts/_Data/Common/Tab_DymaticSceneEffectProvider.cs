@@ -1,0 +1,6 @@
+using Shark;
+namespace Shark{
+public class Tab_DymaticSceneEffectProvider : DataInstance<Tab_DymaticSceneEffect>
+{
+}
+}

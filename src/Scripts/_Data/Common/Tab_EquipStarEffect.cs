@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+
+namespace Shark
+{
+public class Tab_EquipStarEffect : IDataUnit
+{
+	public int ID;
+	public System.Collections.Generic.List<string> EffectPathList = new System.Collections.Generic.List<string>();
+	public int StarCount;
+	public string MountPoint;
+	public int ExclusionId;
+	public System.Collections.Generic.List<string> LightColorList = new System.Collections.Generic.List<string>();
+	public System.Collections.Generic.List<float> LightPowerList = new System.Collections.Generic.List<float>();
+	public System.Collections.Generic.List<string> RimbColorList = new System.Collections.Generic.List<string>();
+	public System.Collections.Generic.List<float> RimbPowerList = new System.Collections.Generic.List<float>();
+	public System.Collections.Generic.List<float> RimbWidthList = new System.Collections.Generic.List<float>();
+	private string dataRow = string.Empty;
+	private bool mIsInit = false;
+	
+	public void Load(string dataRow)
+	{
+		if(DataProvider.IsDelayLoad)
+		{
+			this.dataRow = dataRow;
+			ID = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
+		}
+		else
+		{
+			string[] param = dataRow.Split('\t');
+			ID = int.Parse(param[0]);
+			EffectPathList.Add(param[1]);
+			EffectPathList.Add(param[2]);
+			EffectPathList.Add(param[3]);
+			EffectPathList.Add(param[4]);
+			StarCount = int.Parse(param[5]);
+			MountPoint = param[6];
+			ExclusionId = int.Parse(param[7]);
+			LightColorList.Add(param[8]);
+			LightPowerList.Add( float.Parse(param[9]));
+			RimbColorList.Add(param[10]);
+			RimbPowerList.Add( float.Parse(param[11]));
+			RimbWidthList.Add( float.Parse(param[12]));
+			LightColorList.Add(param[13]);
+			LightPowerList.Add( float.Parse(param[14]));
+			RimbColorList.Add(param[15]);
+			RimbPowerList.Add( float.Parse(param[16]));
+			RimbWidthList.Add( float.Parse(param[17]));
+			LightColorList.Add(param[18]);
+			LightPowerList.Add( float.Parse(param[19]));
+			RimbColorList.Add(param[20]);
+			RimbPowerList.Add( float.Parse(param[21]));
+			RimbWidthList.Add( float.Parse(param[22]));
+			LightColorList.Add(param[23]);
+			LightPowerList.Add( float.Parse(param[24]));
+			RimbColorList.Add(param[25]);
+			RimbPowerList.Add( float.Parse(param[26]));
+			RimbWidthList.Add( float.Parse(param[27]));
+
+			mIsInit = true;
+		}
+	}
+	public int GetId(){ return ID;}
+	private void Init()
+	{
+		string[] param = dataRow.Split('\t');
+		EffectPathList.Add(param[1]);
+		EffectPathList.Add(param[2]);
+		EffectPathList.Add(param[3]);
+		EffectPathList.Add(param[4]);
+		StarCount = int.Parse(param[5]);
+		MountPoint = param[6];
+		ExclusionId = int.Parse(param[7]);
+		LightColorList.Add(param[8]);
+		LightPowerList.Add( float.Parse(param[9]));
+		RimbColorList.Add(param[10]);
+		RimbPowerList.Add( float.Parse(param[11]));
+		RimbWidthList.Add( float.Parse(param[12]));
+		LightColorList.Add(param[13]);
+		LightPowerList.Add( float.Parse(param[14]));
+		RimbColorList.Add(param[15]);
+		RimbPowerList.Add( float.Parse(param[16]));
+		RimbWidthList.Add( float.Parse(param[17]));
+		LightColorList.Add(param[18]);
+		LightPowerList.Add( float.Parse(param[19]));
+		RimbColorList.Add(param[20]);
+		RimbPowerList.Add( float.Parse(param[21]));
+		RimbWidthList.Add( float.Parse(param[22]));
+		LightColorList.Add(param[23]);
+		LightPowerList.Add( float.Parse(param[24]));
+		RimbColorList.Add(param[25]);
+		RimbPowerList.Add( float.Parse(param[26]));
+		RimbWidthList.Add( float.Parse(param[27]));
+
+		mIsInit = true;
+		dataRow = string.Empty;
+	}
+
+}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{    public class Tab_SoulPowerDecomposeProvider : DataInstance<Tab_SoulPowerDecompose>
+    {  
+    	
+	}
+}

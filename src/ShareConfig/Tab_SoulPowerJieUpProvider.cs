@@ -1,0 +1,6 @@
+namespace Shark
+{    public class Tab_SoulPowerJieUpProvider : DataInstance<Tab_SoulPowerJieUp>
+    {  
+    	
+	}
+}

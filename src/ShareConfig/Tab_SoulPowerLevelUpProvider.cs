@@ -1,0 +1,6 @@
+namespace Shark
+{    public class Tab_SoulPowerLevelUpProvider : DataInstance<Tab_SoulPowerLevelUp>
+    {  
+    	
+	}
+}

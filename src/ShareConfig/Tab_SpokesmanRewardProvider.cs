@@ -1,0 +1,6 @@
+namespace Shark
+{    public class Tab_SpokesmanRewardProvider : DataInstance<Tab_SpokesmanReward>
+    {  
+    	
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{    public class Tab_StarAttributeProvider : DataInstance<Tab_StarAttribute>
+    {  
+    	
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{    public class Tab_StarCraftFightProvider : DataInstance<Tab_StarCraftFight>
+    {  
+    	
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{    public class Tab_StarCraftMapProvider : DataInstance<Tab_StarCraftMap>
+    {  
+    	
+	}
+}

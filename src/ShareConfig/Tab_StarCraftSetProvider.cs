@@ -1,0 +1,6 @@
+namespace Shark
+{    public class Tab_StarCraftSetProvider : DataInstance<Tab_StarCraftSet>
+    {  
+    	
+	}
+}

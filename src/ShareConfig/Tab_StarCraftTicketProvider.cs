@@ -1,0 +1,6 @@
+namespace Shark
+{    public class Tab_StarCraftTicketProvider : DataInstance<Tab_StarCraftTicket>
+    {  
+    	
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{    public class Tab_StarmapBaseProvider : DataInstance<Tab_StarmapBase>
+    {  
+    	
+	}
+}

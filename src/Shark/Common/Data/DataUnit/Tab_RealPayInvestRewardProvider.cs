@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RealPayInvestRewardProvider : DataInstance<Tab_RealPayInvestReward>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RealPayTotalRechargeProvider : DataInstance<Tab_RealPayTotalRecharge>
+	{
+	}
+}

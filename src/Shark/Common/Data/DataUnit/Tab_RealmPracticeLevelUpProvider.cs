@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RealmPracticeLevelUpProvider : DataInstance<Tab_RealmPracticeLevelUp>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RebateRuleProvider : DataInstance<Tab_RebateRule>
+	{
+	}
+}

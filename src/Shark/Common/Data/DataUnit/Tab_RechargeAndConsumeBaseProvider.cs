@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RechargeAndConsumeBaseProvider : DataInstance<Tab_RechargeAndConsumeBase>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RechargeGiftProvider : DataInstance<Tab_RechargeGift>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RechargeNewProvider : DataInstance<Tab_RechargeNew>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RelationProvider : DataInstance<Tab_Relation>
+	{
+	}
+}

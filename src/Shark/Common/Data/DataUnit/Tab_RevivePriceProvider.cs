@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RevivePriceProvider : DataInstance<Tab_RevivePrice>
+	{
+	}
+}

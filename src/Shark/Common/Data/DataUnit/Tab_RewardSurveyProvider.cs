@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_RewardSurveyProvider : DataInstance<Tab_RewardSurvey>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_JuBaoPenTreasureProvider : DataInstance<Tab_JuBaoPenTreasure>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_JuHunAttrProvider : DataInstance<Tab_JuHunAttr>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_JuHunLevelUpProvider : DataInstance<Tab_JuHunLevelUp>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_JuLingCSbaseProvider : DataInstance<Tab_JuLingCSbase>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_JuhunBoxWeightProvider : DataInstance<Tab_JuhunBoxWeight>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_KaiFuPaiHangProvider : DataInstance<Tab_KaiFuPaiHang>
+	{
+	}
+}

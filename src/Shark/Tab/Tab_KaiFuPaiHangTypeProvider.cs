@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_KaiFuPaiHangTypeProvider : DataInstance<Tab_KaiFuPaiHangType>
+	{
+	}
+}

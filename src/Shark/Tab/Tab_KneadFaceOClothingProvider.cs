@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_KneadFaceOClothingProvider : DataInstance<Tab_KneadFaceOClothing>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_EquipStrengthenProvider : DataInstance<Tab_EquipStrengthen>
+	{
+	}
+}

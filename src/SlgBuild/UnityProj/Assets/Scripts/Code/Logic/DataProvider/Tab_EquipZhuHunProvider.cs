@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_EquipZhuHunProvider : DataInstance<Tab_EquipZhuHun>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_EternalTreasureRewardProvider : DataInstance<Tab_EternalTreasureReward>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_FindRewardClassProvider : DataInstance<Tab_FindRewardClass>
+	{
+	}
+}

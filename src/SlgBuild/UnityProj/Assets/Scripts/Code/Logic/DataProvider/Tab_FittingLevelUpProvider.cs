@@ -1,0 +1,6 @@
+namespace Shark
+{
+	public class Tab_FittingLevelUpProvider : DataInstance<Tab_FittingLevelUp>
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using Shark;
+
+namespace Shark 
+{ 
+    public class Tab_DiamondAttributeProvider : DataInstance<Tab_DiamondAttribute>
+    {
+	}
+
+} 

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Shark
+{
+	/// <summary>
+	/// 数据对象的管理器
+	/// </summary>
+	public class Tab_LingBaoQiLingProvider : DataInstance<Tab_LingBaoQiLing>
+	{
+	}
+}

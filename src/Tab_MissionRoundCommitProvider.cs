@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_MissionRoundCommitProvider : DataInstance<Tab_MissionRoundCommit>
+{
+}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_MissionRoundConfigProvider : DataInstance<Tab_MissionRoundConfig>
+{
+}
+}

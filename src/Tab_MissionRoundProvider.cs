@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_MissionRoundProvider : DataInstance<Tab_MissionRound>
+{
+}
+}

@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_MondayLuckDrawItemProvider : DataInstance<Tab_MondayLuckDrawItem>
+{
+}
+}

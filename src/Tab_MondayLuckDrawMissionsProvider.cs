@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_MondayLuckDrawMissionsProvider : DataInstance<Tab_MondayLuckDrawMissions>
+{
+}
+}

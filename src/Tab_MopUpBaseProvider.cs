@@ -1,0 +1,6 @@
+namespace Shark
+{
+public class Tab_MopUpBaseProvider : DataInstance<Tab_MopUpBase>
+{
+}
+}

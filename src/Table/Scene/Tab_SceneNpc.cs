@@ -1,0 +1,64 @@
+using Shark;
+using System;
+
+
+namespace Shark {
+    public class Tab_SceneNpc : IDataUnit {
+        public int Id;
+        public string Name;
+        public int SceneID;
+        public int DataID;
+        public float PosX;
+        public float PosZ;
+        public float FaceDirection;
+        public int GroupID;
+        public int MutexID;
+        public int PatrolId;
+        public float PosY;
+        private string dataRow = string.Empty;
+
+        public void Load(string dataRow) {
+            if (DataProvider.IsDelayLoad) {
+                this.dataRow = dataRow;
+                this.Id = int.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
+            }
+            else {
+                string[] lines = dataRow.Split('\t');
+                this.Id = int.Parse(lines[0]);
+                this.Name = lines[1];
+                this.SceneID = int.Parse(lines[2]);
+                this.DataID = int.Parse(lines[3]);
+                this.PosX = float.Parse(lines[4]);
+                this.PosZ = float.Parse(lines[5]);
+                this.FaceDirection = float.Parse(lines[6]);
+                this.GroupID = int.Parse(lines[7]);
+                this.MutexID = int.Parse(lines[8]);
+                this.PatrolId = int.Parse(lines[9]);
+                this.PosY = float.Parse(lines[10]);
+                this.mIsInit = true;
+            }
+        }
+
+        public int GetId() {
+            return this.Id;
+        }
+
+        private void Init() {
+            string[] lines = this.dataRow.Split('\t');
+            this.Name = lines[1];
+            this.SceneID = int.Parse(lines[2]);
+            this.DataID = int.Parse(lines[3]);
+            this.PosX = float.Parse(lines[4]);
+            this.PosZ = float.Parse(lines[5]);
+            this.FaceDirection = float.Parse(lines[6]);
+            this.GroupID = int.Parse(lines[7]);
+            this.MutexID = int.Parse(lines[8]);
+            this.PatrolId = int.Parse(lines[9]);
+            this.PosY = float.Parse(lines[10]);
+            this.mIsInit = true;
+            this.dataRow = string.Empty;
+        }
+
+        private bool mIsInit = false;
+    }
+}

@@ -1,0 +1,6 @@
+using Shark;
+
+namespace Shark {
+    public class Tab_SevenStartBaseProvider : DataInstance<Tab_SevenStartBase> {
+    }
+}

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace Shark
+{
+    public class Tab_WuXingYuanLiProvider :DataInstance<Tab_WuXingYuanLi>
+    {
+		
+	}
+}

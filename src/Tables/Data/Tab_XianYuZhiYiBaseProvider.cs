@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace Shark
+{
+    public class Tab_XianYuZhiYiBaseProvider :DataInstance<Tab_XianYuZhiYiBase>
+    {
+		
+	}
+}

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace Shark
+{
+    public class Tab_XianYuZhiYiChapterBaseProvider :DataInstance<Tab_XianYuZhiYiChapterBase>
+    {
+		
+	}
+}

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace Shark
+{
+    public class Tab_XianYuZhiYiLevelUpProvider :DataInstance<Tab_XianYuZhiYiLevelUp>
+    {
+		
+	}
+}

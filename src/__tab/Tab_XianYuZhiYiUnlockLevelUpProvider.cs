@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_XianYuZhiYiUnlockLevelUpProvider : DataInstance<Tab_XianYuZhiYiUnlockLevelUp>
+    {
+
+	
+    }
+}

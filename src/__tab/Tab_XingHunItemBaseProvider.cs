@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_XingHunItemBaseProvider : DataInstance<Tab_XingHunItemBase>
+    {
+
+	
+    }
+}

@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_XingHunLevelUpProvider : DataInstance<Tab_XingHunLevelUp>
+    {
+
+	
+    }
+}

@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_XingHunTeZhiLevelUpProvider : DataInstance<Tab_XingHunTeZhiLevelUp>
+    {
+
+	
+    }
+}

@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_XingHunTeZhiPassiveSkillProvider : DataInstance<Tab_XingHunTeZhiPassiveSkill>
+    {
+
+	
+    }
+}

@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_XingHunUnitBaseProvider : DataInstance<Tab_XingHunUnitBase>
+    {
+
+	
+    }
+}

@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_XingHunZhuanJingBaseProvider : DataInstance<Tab_XingHunZhuanJingBase>
+    {
+
+	
+    }
+}

@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_XingHunZhuanJingEffectProvider : DataInstance<Tab_XingHunZhuanJingEffect>
+    {
+
+	
+    }
+}

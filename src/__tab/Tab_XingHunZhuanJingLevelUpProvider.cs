@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_XingHunZhuanJingLevelUpProvider : DataInstance<Tab_XingHunZhuanJingLevelUp>
+    {
+
+	
+    }
+}

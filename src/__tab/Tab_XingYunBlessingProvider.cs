@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_XingYunBlessingProvider : DataInstance<Tab_XingYunBlessing>
+    {
+
+	
+    }
+}

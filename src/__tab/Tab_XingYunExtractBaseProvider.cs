@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_XingYunExtractBaseProvider : DataInstance<Tab_XingYunExtractBase>
+    {
+
+	
+    }
+}

@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_XingYunGuideEventProvider : DataInstance<Tab_XingYunGuideEvent>
+    {
+
+	
+    }
+}

@@ -1,0 +1,8 @@
+namespace Shark
+{
+    public class Tab_XingYunMissionProvider : DataInstance<Tab_XingYunMission>
+    {
+
+	
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+
+namespace Shark
+{
+    /// <summary>
+    /// WingExtraModelPoint表的数据类，数据表字段如下：
+    /// 编号	挂载模型	绑定点	位置x	位置y	位置z	旋转x	旋转y	旋转z	放缩
+    /// </summary>
+    public class Tab_WingExtraModelPoint : IDataUnit
+    {
+        public int ID;
+        public string MountModel;
+        public string BindPoint;
+        public float PosX;
+        public float PosY;
+        public float PosZ;
+        public float RotaX;
+        public float RotaY;
+        public float RotaZ;
+        public float Scale;
+        string dataRow = string.Empty;
+        private bool mIsInit = false; 
+
+        public void Load(string dataRow)
+        {
+            if (DataProvider.IsDelayLoad)
+            {
+                this.dataRow = dataRow;
+                ID = Int32.Parse(dataRow.Substring(0, dataRow.IndexOf('\t')));
+            }
+            else
+            {
+                string[] strings = dataRow.Split('\t');
+                ID = Int32.Parse(strings[0]);
+                MountModel = strings[1];
+                BindPoint = strings[2];
+                PosX = Single.Parse(strings[3]);
+                PosY = Single.Parse(strings[4]);
+                PosZ = Single.Parse(strings[5]);
+                RotaX = Single.Parse(strings[6]);
+                RotaY = Single.Parse(strings[7]);
+                RotaZ = Single.Parse(strings[8]);
+                Scale = Single.Parse(strings[9]);
+                mIsInit = true;
+            }
+        }
+
+        public int GetId()
+        {
+           return this.ID;
+        }
+
+        /// <summary>
+        /// 初始化数据表成员（当数据表的成员需要在使用的时候才初始化，比如存储的是字符串，需要在使用的时再Split）
+        /// 目的是为了节省初始化用的时间（首次Load用的时间最短）
+        /// 在DBProvider的Load函数内会首次调用此函数
+        /// 在DBProvider的GetData函数内会判断，如果此表的mIsInit==false则会调用Init函数，之后会将mIsInit设为true,保证此表只被初始化一次。
+        /// 特别注意:考虑到内存泄漏的原因，所有的初始化完成后都需要把传入的字符串格式设置为string.Empty;
+        /// </summary>
+        private void Init()
+        {
+            string[] strings = dataRow.Split('\t');
+    		MountModel = strings[1];
+    		BindPoint = strings[2];
+    		PosX = Single.Parse(strings[3]);
+    		PosY = Single.Parse(strings[4]);
+    		PosZ = Single.Parse(strings[5]);
+    		RotaX = Single.Parse(strings[6]);
+    		RotaY = Single.Parse(strings[7]);
+    		RotaZ = Single.Parse(strings[8]);
+    		Scale = Single.Parse(strings[9]);
+            mIsInit = true;
+            dataRow = String.Empty;
+        }
+                
+    }
+
+    /// <summary>
+    /// Tab_WingExtraModelPoint表的数据对象集合
+    /// </summary>
+    public class Tab_WingExtraModelPointProvider : DataInstance<Tab_WingExtraModelPoint>
+    {
+    }
+
+}
