@@ -68,6 +68,16 @@ namespace Shark
 		private static System.Diagnostics.Stopwatch dog = new System.Diagnostics.Stopwatch();
 
 				private static long tickSpan = 666666;
+		//延迟加载的行：交出前若 mIsInit 为 false 则调用其私有的 Init
+		private static readonly System.Reflection.MethodInfo initMethod = typeof(T).GetMethod("Init", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+		private static readonly System.Reflection.FieldInfo isInitField = typeof(T).GetField("mIsInit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+		private static T CheckInit(T unit)
+		{
+			if (initMethod != null && isInitField != null && !(bool)isInitField.GetValue(unit))
+				initMethod.Invoke(unit, null);
+			return unit;
+		}
 			private Dictionary<int,T>                      mData = new Dictionary<int, T> ();
 				public List<T>                      ListData = new List<T>();
 				
@@ -95,7 +105,7 @@ namespace Shark
 			if (DataInstance<T>.dog.ElapsedTicks > DataInstance<T>.tickSpan)
 						{
 										System.Threading.Thread.Sleep(10);
-								DataInstance<T>.dog.Reset();
+								DataInstance<T>.dog.Restart();
 								return true;
 						}
 			return false;
@@ -103,6 +113,7 @@ namespace Shark
         
         public void Load(string dataTable , List<T> lst){
                 string[] rows = dataTable.Split('\n');
+				DataInstance<T>.dog.Restart();
 				int lenth = rows.Length;
 				for(int i = 0 ; i < lenth ; i++ )
 				{
@@ -124,7 +135,7 @@ namespace Shark
 				DataProvider.OnCollectDataType.Invoke(this.GetType());
 			}
 			if(mData.ContainsKey(id))
-			return mData[id];
+			return CheckInit(mData[id]);
 							else
 							{
 								if(DataProvider.OnInvaildDataEvent != null)
@@ -140,6 +151,8 @@ namespace Shark
 			if(DataProvider.OnCollectDataType != null){
 				DataProvider.OnCollectDataType.Invoke(this.GetType());
 			}
+			foreach (T unit in mData.Values)
+				CheckInit(unit);
 			return mData;
 		}
 

@@ -5,4 +5,19 @@ namespace Shark
 
 	
     }
+
+    public class Tab_XingHunItemBase : IDataUnit
+    {
+        public int Id = 0;
+
+        public void Load(string dataRow)
+        {
+            Id = int.Parse(dataRow.Split('\t')[0]);
+        }
+
+        public int GetId()
+        {
+            return Id;
+        }
+    }
 }
