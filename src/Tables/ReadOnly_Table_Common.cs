@@ -78,12 +78,15 @@ namespace Shark
 				initMethod.Invoke(unit, null);
 			return unit;
 		}
+		//GetData 已把 mData 的每一行都交给 CheckInit 过；Load 时清除
+		private bool mAllInit = false;
 			private Dictionary<int,T>                      mData = new Dictionary<int, T> ();
 				public List<T>                      ListData = new List<T>();
 				
 		
 		    public void Load(string dataTable){
                         mData.Clear();
+				mAllInit = false;
 	    	    ListData.Clear();
 				if (DataProvider.Instance.IsOnlineLoad)
 				{
@@ -151,8 +154,12 @@ namespace Shark
 			if(DataProvider.OnCollectDataType != null){
 				DataProvider.OnCollectDataType.Invoke(this.GetType());
 			}
-			foreach (T unit in mData.Values)
-				CheckInit(unit);
+			if (!mAllInit)
+			{
+				foreach (T unit in mData.Values)
+					CheckInit(unit);
+				mAllInit = true;
+			}
 			return mData;
 		}
 
