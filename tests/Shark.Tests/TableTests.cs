@@ -148,10 +148,11 @@ namespace Shark.Tests
         {
             string row = string.Join("\t", Enumerable.Range(1, 400));
             var faults = new List<string>();
-            foreach (Type unit in typeof(IDataUnit).Assembly.GetTypes().Where(t => typeof(IDataUnit).IsAssignableFrom(t) && t.IsClass))
+            Type[] types = typeof(IDataUnit).Assembly.GetTypes();
+            foreach (Type unit in types.Where(t => typeof(IDataUnit).IsAssignableFrom(t) && t.IsClass))
             {
                 Type instanceType = typeof(DataInstance<>).MakeGenericType(unit);
-                if (!typeof(IDataUnit).Assembly.GetTypes().Any(t => t.BaseType == instanceType))
+                if (!types.Any(t => t.BaseType == instanceType))
                 {
                     faults.Add(unit.Name + ": no provider");
                     continue;
