@@ -861,8 +861,8 @@ namespace Shark
                 this.Attribute2Value = int.Parse(columns[15+0]);
                 this.WingPowerMax = int.Parse(columns[16+0]);
                 this.WingPowerRecover = int.Parse(columns[17+0]);
-                this.FlySpeed = float.Parse(columns[18+0]);
-                this.QuickenFlySpeed = float.Parse(columns[19+0]);
+                this.FlySpeed = float.Parse(columns[18+0], System.Globalization.CultureInfo.InvariantCulture);
+                this.QuickenFlySpeed = float.Parse(columns[19+0], System.Globalization.CultureInfo.InvariantCulture);
                 this.AdvancedExp = int.Parse(columns[20+0]);
 				this.mIsInit = true;
             }
@@ -893,8 +893,8 @@ namespace Shark
             this.Attribute2Value = int.Parse(columns[15+0]);
             this.WingPowerMax = int.Parse(columns[16+0]);
             this.WingPowerRecover = int.Parse(columns[17+0]);
-            this.FlySpeed = float.Parse(columns[18+0]);
-            this.QuickenFlySpeed = float.Parse(columns[19+0]);
+            this.FlySpeed = float.Parse(columns[18+0], System.Globalization.CultureInfo.InvariantCulture);
+            this.QuickenFlySpeed = float.Parse(columns[19+0], System.Globalization.CultureInfo.InvariantCulture);
             this.AdvancedExp = int.Parse(columns[20+0]);
 			this.mIsInit = true;
             this.dataRow = string.Empty;
