@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_TeamPostion : IDataUnit
@@ -26,13 +27,13 @@ namespace Shark
 			{
 				string[] sArray = dataRow.Split('\t');
 				Id = int.Parse(sArray[0]);
-				PosX = float.Parse(sArray[1]);
-				PosY = float.Parse(sArray[2]);
-				PosZ = float.Parse(sArray[3]);
-				XRotation = float.Parse(sArray[4]);
-				YRotation = float.Parse(sArray[5]);
-				ZRotation = float.Parse(sArray[6]);
-				Scale = float.Parse(sArray[7]);
+				PosX = float.Parse(sArray[1], CultureInfo.InvariantCulture);
+				PosY = float.Parse(sArray[2], CultureInfo.InvariantCulture);
+				PosZ = float.Parse(sArray[3], CultureInfo.InvariantCulture);
+				XRotation = float.Parse(sArray[4], CultureInfo.InvariantCulture);
+				YRotation = float.Parse(sArray[5], CultureInfo.InvariantCulture);
+				ZRotation = float.Parse(sArray[6], CultureInfo.InvariantCulture);
+				Scale = float.Parse(sArray[7], CultureInfo.InvariantCulture);
 				AnimationID = int.Parse(sArray[8]);
 				mIsInit = true;
 			}
@@ -46,13 +47,13 @@ namespace Shark
 		private void Init()
 		{
 			string[] sArray = dataRow.Split('\t');
-			PosX = float.Parse(sArray[1]);
-			PosY = float.Parse(sArray[2]);
-			PosZ = float.Parse(sArray[3]);
-			XRotation = float.Parse(sArray[4]);
-			YRotation = float.Parse(sArray[5]);
-			ZRotation = float.Parse(sArray[6]);
-			Scale = float.Parse(sArray[7]);
+			PosX = float.Parse(sArray[1], CultureInfo.InvariantCulture);
+			PosY = float.Parse(sArray[2], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(sArray[3], CultureInfo.InvariantCulture);
+			XRotation = float.Parse(sArray[4], CultureInfo.InvariantCulture);
+			YRotation = float.Parse(sArray[5], CultureInfo.InvariantCulture);
+			ZRotation = float.Parse(sArray[6], CultureInfo.InvariantCulture);
+			Scale = float.Parse(sArray[7], CultureInfo.InvariantCulture);
 			AnimationID = int.Parse(sArray[8]);
 			mIsInit = true;
 			dataRow = string.Empty;
