@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -31,14 +32,14 @@ namespace Shark
                 string[] temp = dataRow.Split(new char[] { '\t' });
                 ID = int.Parse(temp[0]);
                 SceneId = int.Parse(temp[1]);
-                SrcPosX = float.Parse(temp[2]);
-                SrcPosZ = float.Parse(temp[3]);
-                DestPosX = float.Parse(temp[4]);
-                DestPosZ = float.Parse(temp[5]);
-                FaceDir = float.Parse(temp[6]);
-                Range = float.Parse(temp[7]);
-                SrcPosY = float.Parse(temp[8]);
-                DestPosY = float.Parse(temp[9]);
+                SrcPosX = float.Parse(temp[2], CultureInfo.InvariantCulture);
+                SrcPosZ = float.Parse(temp[3], CultureInfo.InvariantCulture);
+                DestPosX = float.Parse(temp[4], CultureInfo.InvariantCulture);
+                DestPosZ = float.Parse(temp[5], CultureInfo.InvariantCulture);
+                FaceDir = float.Parse(temp[6], CultureInfo.InvariantCulture);
+                Range = float.Parse(temp[7], CultureInfo.InvariantCulture);
+                SrcPosY = float.Parse(temp[8], CultureInfo.InvariantCulture);
+                DestPosY = float.Parse(temp[9], CultureInfo.InvariantCulture);
 
                 mIsInit = true;
             }
@@ -53,14 +54,14 @@ namespace Shark
         {
             string[] temp = dataRow.Split(new char[] { '\t' });
             SceneId = int.Parse(temp[1]);
-            SrcPosX = float.Parse(temp[2]);
-            SrcPosZ = float.Parse(temp[3]);
-            DestPosX = float.Parse(temp[4]);
-            DestPosZ = float.Parse(temp[5]);
-            FaceDir = float.Parse(temp[6]);
-            Range = float.Parse(temp[7]);
-            SrcPosY = float.Parse(temp[8]);
-            DestPosY = float.Parse(temp[9]);
+            SrcPosX = float.Parse(temp[2], CultureInfo.InvariantCulture);
+            SrcPosZ = float.Parse(temp[3], CultureInfo.InvariantCulture);
+            DestPosX = float.Parse(temp[4], CultureInfo.InvariantCulture);
+            DestPosZ = float.Parse(temp[5], CultureInfo.InvariantCulture);
+            FaceDir = float.Parse(temp[6], CultureInfo.InvariantCulture);
+            Range = float.Parse(temp[7], CultureInfo.InvariantCulture);
+            SrcPosY = float.Parse(temp[8], CultureInfo.InvariantCulture);
+            DestPosY = float.Parse(temp[9], CultureInfo.InvariantCulture);
 
             mIsInit = true;
             dataRow = string.Empty;
