@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -31,8 +32,8 @@ namespace Shark
                 this.EndTime = Int32.Parse(words[4]);
                 this.NPCID = Int32.Parse(words[5]);
                 this.SceneID = Int32.Parse(words[6]);
-                this.NPCX = float.Parse(words[7]);
-                this.NPCZ = float.Parse(words[8]);
+                this.NPCX = float.Parse(words[7], CultureInfo.InvariantCulture);
+                this.NPCZ = float.Parse(words[8], CultureInfo.InvariantCulture);
 
                 this.mIsInit = true;
             }
@@ -53,8 +54,8 @@ namespace Shark
                 this.EndTime = Int32.Parse(words[4]);
                 this.NPCID = Int32.Parse(words[5]);
                 this.SceneID = Int32.Parse(words[6]);
-                this.NPCX = float.Parse(words[7]);
-                this.NPCZ = float.Parse(words[8]);
+                this.NPCX = float.Parse(words[7], CultureInfo.InvariantCulture);
+                this.NPCZ = float.Parse(words[8], CultureInfo.InvariantCulture);
 
             mIsInit = true;
             dataRow = string.Empty;
