@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -72,7 +73,7 @@ namespace Shark
                 this.Step = int.Parse (strArr[2]);
                 this.StepSprite = strArr[3];
                 this.Exp = int.Parse (strArr[4]);
-                this.Speed = float.Parse (strArr[5]);
+                this.Speed = float.Parse (strArr[5], CultureInfo.InvariantCulture);
                 this.ItemID = int.Parse (strArr[6]);
                 this.MoneyType = int.Parse (strArr[7]);
                 this.QuickItemCount = int.Parse (strArr[8]);
@@ -123,7 +124,7 @@ namespace Shark
             this.Step = int.Parse (strArr[2]);
             this.StepSprite = strArr[3];
             this.Exp = int.Parse (strArr[4]);
-            this.Speed = float.Parse (strArr[5]);
+            this.Speed = float.Parse (strArr[5], CultureInfo.InvariantCulture);
             this.ItemID = int.Parse (strArr[6]);
             this.MoneyType = int.Parse (strArr[7]);
             this.QuickItemCount = int.Parse (strArr[8]);
