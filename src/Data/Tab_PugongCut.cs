@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -28,9 +29,9 @@ namespace Shark
                 string[] strArr= dataRow.Split('\t');
 
                 this.Id = int.Parse (strArr[0]);
-                this.StepTimeList.Add( float.Parse (strArr[1]));
-                this.StepTimeList.Add( float.Parse (strArr[2]));
-                this.StepTimeList.Add( float.Parse (strArr[3]));
+                this.StepTimeList.Add( float.Parse (strArr[1], CultureInfo.InvariantCulture));
+                this.StepTimeList.Add( float.Parse (strArr[2], CultureInfo.InvariantCulture));
+                this.StepTimeList.Add( float.Parse (strArr[3], CultureInfo.InvariantCulture));
                 this.mIsInit = true;
             }
         }
@@ -44,9 +45,9 @@ namespace Shark
         {
             string[] strArr = dataRow.Split('\t');
 
-            this.StepTimeList.Add( float.Parse (strArr[1]));
-            this.StepTimeList.Add( float.Parse (strArr[2]));
-            this.StepTimeList.Add( float.Parse (strArr[3]));
+            this.StepTimeList.Add( float.Parse (strArr[1], CultureInfo.InvariantCulture));
+            this.StepTimeList.Add( float.Parse (strArr[2], CultureInfo.InvariantCulture));
+            this.StepTimeList.Add( float.Parse (strArr[3], CultureInfo.InvariantCulture));
             this.mIsInit = true;
             this.dataRow = string.Empty;
          }
