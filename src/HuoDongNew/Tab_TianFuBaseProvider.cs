@@ -46,11 +46,11 @@ namespace Shark
 				TakeEffectValue = int.Parse(splits[14]);
 				TakeEffectValueSec = int.Parse(splits[15]);
 				StrDescId = int.Parse(splits[16]);
-				DescParamList.Add(float.Parse(splits[17]));
-				DescParamList.Add(float.Parse(splits[18]));
-				DescParamList.Add(float.Parse(splits[19]));
-				DescParamList.Add(float.Parse(splits[20]));
-				DescParamList.Add(float.Parse(splits[21]));
+				DescParamList.Add(float.Parse(splits[17], System.Globalization.CultureInfo.InvariantCulture));
+				DescParamList.Add(float.Parse(splits[18], System.Globalization.CultureInfo.InvariantCulture));
+				DescParamList.Add(float.Parse(splits[19], System.Globalization.CultureInfo.InvariantCulture));
+				DescParamList.Add(float.Parse(splits[20], System.Globalization.CultureInfo.InvariantCulture));
+				DescParamList.Add(float.Parse(splits[21], System.Globalization.CultureInfo.InvariantCulture));
 				mIsInit = true;
 			}
 		}
@@ -77,11 +77,11 @@ namespace Shark
 			TakeEffectValue = int.Parse(splits[14]);
 			TakeEffectValueSec = int.Parse(splits[15]);
 			StrDescId = int.Parse(splits[16]);
-			DescParamList.Add(float.Parse(splits[17]));
-			DescParamList.Add(float.Parse(splits[18]));
-			DescParamList.Add(float.Parse(splits[19]));
-			DescParamList.Add(float.Parse(splits[20]));
-			DescParamList.Add(float.Parse(splits[21]));
+			DescParamList.Add(float.Parse(splits[17], System.Globalization.CultureInfo.InvariantCulture));
+			DescParamList.Add(float.Parse(splits[18], System.Globalization.CultureInfo.InvariantCulture));
+			DescParamList.Add(float.Parse(splits[19], System.Globalization.CultureInfo.InvariantCulture));
+			DescParamList.Add(float.Parse(splits[20], System.Globalization.CultureInfo.InvariantCulture));
+			DescParamList.Add(float.Parse(splits[21], System.Globalization.CultureInfo.InvariantCulture));
 			mIsInit = true;
 			dataRow = string.Empty;
 		}
