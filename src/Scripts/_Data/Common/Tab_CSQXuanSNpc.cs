@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -30,10 +31,10 @@ public class Tab_CSQXuanSNpc : IDataUnit
 			Name = param[1];
 			SceneID = int.Parse(param[2]);
 			DataID = int.Parse(param[3]);
-			PosX = float.Parse(param[4]);
-			PosY = float.Parse(param[5]);
-			PosZ = float.Parse(param[6]);
-			FaceDirection = float.Parse(param[7]);
+			PosX = float.Parse(param[4], CultureInfo.InvariantCulture);
+			PosY = float.Parse(param[5], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(param[6], CultureInfo.InvariantCulture);
+			FaceDirection = float.Parse(param[7], CultureInfo.InvariantCulture);
 			GroupID = int.Parse(param[8]);
 
 			mIsInit = true;
@@ -46,10 +47,10 @@ public class Tab_CSQXuanSNpc : IDataUnit
 		Name = param[1];
 		SceneID = int.Parse(param[2]);
 		DataID = int.Parse(param[3]);
-		PosX = float.Parse(param[4]);
-		PosY = float.Parse(param[5]);
-		PosZ = float.Parse(param[6]);
-		FaceDirection = float.Parse(param[7]);
+		PosX = float.Parse(param[4], CultureInfo.InvariantCulture);
+		PosY = float.Parse(param[5], CultureInfo.InvariantCulture);
+		PosZ = float.Parse(param[6], CultureInfo.InvariantCulture);
+		FaceDirection = float.Parse(param[7], CultureInfo.InvariantCulture);
 		GroupID = int.Parse(param[8]);
 
 		mIsInit = true;
