@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -31,14 +32,14 @@ public class Tab_CloseUpShot : IDataUnit
 			Id = int.Parse(param[0]);
 			AnimationID = int.Parse(param[1]);
 			Time = int.Parse(param[2]);
-			PosX = float.Parse(param[3]);
-			PosY = float.Parse(param[4]);
-			PosZ = float.Parse(param[5]);
-			RotX = float.Parse(param[6]);
-			RotY = float.Parse(param[7]);
-			RotZ = float.Parse(param[8]);
-			Distance = float.Parse(param[9]);
-			FOV = float.Parse(param[10]);
+			PosX = float.Parse(param[3], CultureInfo.InvariantCulture);
+			PosY = float.Parse(param[4], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(param[5], CultureInfo.InvariantCulture);
+			RotX = float.Parse(param[6], CultureInfo.InvariantCulture);
+			RotY = float.Parse(param[7], CultureInfo.InvariantCulture);
+			RotZ = float.Parse(param[8], CultureInfo.InvariantCulture);
+			Distance = float.Parse(param[9], CultureInfo.InvariantCulture);
+			FOV = float.Parse(param[10], CultureInfo.InvariantCulture);
 
 			mIsInit = true;
 		}
@@ -49,14 +50,14 @@ public class Tab_CloseUpShot : IDataUnit
 		string[] param = dataRow.Split('\t');
 		AnimationID = int.Parse(param[1]);
 		Time = int.Parse(param[2]);
-		PosX = float.Parse(param[3]);
-		PosY = float.Parse(param[4]);
-		PosZ = float.Parse(param[5]);
-		RotX = float.Parse(param[6]);
-		RotY = float.Parse(param[7]);
-		RotZ = float.Parse(param[8]);
-		Distance = float.Parse(param[9]);
-		FOV = float.Parse(param[10]);
+		PosX = float.Parse(param[3], CultureInfo.InvariantCulture);
+		PosY = float.Parse(param[4], CultureInfo.InvariantCulture);
+		PosZ = float.Parse(param[5], CultureInfo.InvariantCulture);
+		RotX = float.Parse(param[6], CultureInfo.InvariantCulture);
+		RotY = float.Parse(param[7], CultureInfo.InvariantCulture);
+		RotZ = float.Parse(param[8], CultureInfo.InvariantCulture);
+		Distance = float.Parse(param[9], CultureInfo.InvariantCulture);
+		FOV = float.Parse(param[10], CultureInfo.InvariantCulture);
 
 		mIsInit = true;
 		dataRow = string.Empty;
