@@ -34,10 +34,10 @@ namespace Shark
                 Exp = Int32.Parse(fields[2]);
                 Type = Int32.Parse(fields[3]);
                 MaxLevel = Int32.Parse(fields[4]);
-                {AttrIDList.Add( Int32.Parse(fields[5]));AttrValueList.Add( Int32.Parse(fields[6]));AttrValueIncList.Add( Int32.Parse(fields[7]));AttrValueIncRangeList.Add( Single.Parse(fields[8]));}
-                {AttrIDList.Add( Int32.Parse(fields[9]));AttrValueList.Add( Int32.Parse(fields[10]));AttrValueIncList.Add( Int32.Parse(fields[11]));AttrValueIncRangeList.Add( Single.Parse(fields[12]));}
-                {AttrIDList.Add( Int32.Parse(fields[13]));AttrValueList.Add( Int32.Parse(fields[14]));AttrValueIncList.Add( Int32.Parse(fields[15]));AttrValueIncRangeList.Add( Single.Parse(fields[16]));}
-                {AttrIDList.Add( Int32.Parse(fields[17]));AttrValueList.Add( Int32.Parse(fields[18]));AttrValueIncList.Add( Int32.Parse(fields[19]));AttrValueIncRangeList.Add( Single.Parse(fields[20]));}
+                {AttrIDList.Add( Int32.Parse(fields[5]));AttrValueList.Add( Int32.Parse(fields[6]));AttrValueIncList.Add( Int32.Parse(fields[7]));AttrValueIncRangeList.Add( Single.Parse(fields[8], System.Globalization.CultureInfo.InvariantCulture));}
+                {AttrIDList.Add( Int32.Parse(fields[9]));AttrValueList.Add( Int32.Parse(fields[10]));AttrValueIncList.Add( Int32.Parse(fields[11]));AttrValueIncRangeList.Add( Single.Parse(fields[12], System.Globalization.CultureInfo.InvariantCulture));}
+                {AttrIDList.Add( Int32.Parse(fields[13]));AttrValueList.Add( Int32.Parse(fields[14]));AttrValueIncList.Add( Int32.Parse(fields[15]));AttrValueIncRangeList.Add( Single.Parse(fields[16], System.Globalization.CultureInfo.InvariantCulture));}
+                {AttrIDList.Add( Int32.Parse(fields[17]));AttrValueList.Add( Int32.Parse(fields[18]));AttrValueIncList.Add( Int32.Parse(fields[19]));AttrValueIncRangeList.Add( Single.Parse(fields[20], System.Globalization.CultureInfo.InvariantCulture));}
                 IconSpriteName = fields[21];
                 mIsInit = true;
             }
@@ -53,10 +53,10 @@ namespace Shark
             Exp = Int32.Parse(fields[2]);
             Type = Int32.Parse(fields[3]);
             MaxLevel = Int32.Parse(fields[4]);
-            {AttrIDList.Add( Int32.Parse(fields[5]));AttrValueList.Add( Int32.Parse(fields[6]));AttrValueIncList.Add( Int32.Parse(fields[7]));AttrValueIncRangeList.Add( Single.Parse(fields[8]));}
-            {AttrIDList.Add( Int32.Parse(fields[9]));AttrValueList.Add( Int32.Parse(fields[10]));AttrValueIncList.Add( Int32.Parse(fields[11]));AttrValueIncRangeList.Add( Single.Parse(fields[12]));}
-            {AttrIDList.Add( Int32.Parse(fields[13]));AttrValueList.Add( Int32.Parse(fields[14]));AttrValueIncList.Add( Int32.Parse(fields[15]));AttrValueIncRangeList.Add( Single.Parse(fields[16]));}
-            {AttrIDList.Add( Int32.Parse(fields[17]));AttrValueList.Add( Int32.Parse(fields[18]));AttrValueIncList.Add( Int32.Parse(fields[19]));AttrValueIncRangeList.Add( Single.Parse(fields[20]));}
+            {AttrIDList.Add( Int32.Parse(fields[5]));AttrValueList.Add( Int32.Parse(fields[6]));AttrValueIncList.Add( Int32.Parse(fields[7]));AttrValueIncRangeList.Add( Single.Parse(fields[8], System.Globalization.CultureInfo.InvariantCulture));}
+            {AttrIDList.Add( Int32.Parse(fields[9]));AttrValueList.Add( Int32.Parse(fields[10]));AttrValueIncList.Add( Int32.Parse(fields[11]));AttrValueIncRangeList.Add( Single.Parse(fields[12], System.Globalization.CultureInfo.InvariantCulture));}
+            {AttrIDList.Add( Int32.Parse(fields[13]));AttrValueList.Add( Int32.Parse(fields[14]));AttrValueIncList.Add( Int32.Parse(fields[15]));AttrValueIncRangeList.Add( Single.Parse(fields[16], System.Globalization.CultureInfo.InvariantCulture));}
+            {AttrIDList.Add( Int32.Parse(fields[17]));AttrValueList.Add( Int32.Parse(fields[18]));AttrValueIncList.Add( Int32.Parse(fields[19]));AttrValueIncRangeList.Add( Single.Parse(fields[20], System.Globalization.CultureInfo.InvariantCulture));}
             IconSpriteName = fields[21];
             mIsInit = true;
             dataRow = string.Empty;
