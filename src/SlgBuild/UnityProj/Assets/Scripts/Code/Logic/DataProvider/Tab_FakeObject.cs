@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_FakeObject : IDataUnit
@@ -60,22 +61,22 @@ namespace Shark
 				Id = int.Parse(array[0]);
 				CharModelId = int.Parse(array[1]);
 				AnimaId = int.Parse(array[2]);
-				XOffSet = float.Parse(array[3]);
-				YOffSet = float.Parse(array[4]);
-				ZOffset = float.Parse(array[5]);
-				XRotation = float.Parse(array[6]);
-				YRotation = float.Parse(array[7]);
-				ZRotation = float.Parse(array[8]);
-				CameraRotationX = float.Parse(array[9]);
+				XOffSet = float.Parse(array[3], CultureInfo.InvariantCulture);
+				YOffSet = float.Parse(array[4], CultureInfo.InvariantCulture);
+				ZOffset = float.Parse(array[5], CultureInfo.InvariantCulture);
+				XRotation = float.Parse(array[6], CultureInfo.InvariantCulture);
+				YRotation = float.Parse(array[7], CultureInfo.InvariantCulture);
+				ZRotation = float.Parse(array[8], CultureInfo.InvariantCulture);
+				CameraRotationX = float.Parse(array[9], CultureInfo.InvariantCulture);
 				IsPlayer = ((array[10].ToUpper() == "TRUE") ? true : false);
 				BGPath = array[11];
-				Scale = float.Parse(array[12]);
-				sCamYRota = float.Parse(array[13]);
-				sCamXOffset = float.Parse(array[14]);
-				sCamZOffset = float.Parse(array[15]);
-				sCamSize = float.Parse(array[16]);
+				Scale = float.Parse(array[12], CultureInfo.InvariantCulture);
+				sCamYRota = float.Parse(array[13], CultureInfo.InvariantCulture);
+				sCamXOffset = float.Parse(array[14], CultureInfo.InvariantCulture);
+				sCamZOffset = float.Parse(array[15], CultureInfo.InvariantCulture);
+				sCamSize = float.Parse(array[16], CultureInfo.InvariantCulture);
 				HasShadow = ((array[17].ToUpper() == "TRUE") ? true : false);
-				CamFieldOfView = float.Parse(array[18]);
+				CamFieldOfView = float.Parse(array[18], CultureInfo.InvariantCulture);
 				RongYaoTime = ((array[19].ToUpper() == "TRUE") ? true : false);
 				mIsInit = true;
 			}
@@ -91,22 +92,22 @@ namespace Shark
 			string[] array = dataRow.Split('\u0009');
 			CharModelId = int.Parse(array[1]);
 			AnimaId = int.Parse(array[2]);
-			XOffSet = float.Parse(array[3]);
-			YOffSet = float.Parse(array[4]);
-			ZOffset = float.Parse(array[5]);
-			XRotation = float.Parse(array[6]);
-			YRotation = float.Parse(array[7]);
-			ZRotation = float.Parse(array[8]);
-			CameraRotationX = float.Parse(array[9]);
+			XOffSet = float.Parse(array[3], CultureInfo.InvariantCulture);
+			YOffSet = float.Parse(array[4], CultureInfo.InvariantCulture);
+			ZOffset = float.Parse(array[5], CultureInfo.InvariantCulture);
+			XRotation = float.Parse(array[6], CultureInfo.InvariantCulture);
+			YRotation = float.Parse(array[7], CultureInfo.InvariantCulture);
+			ZRotation = float.Parse(array[8], CultureInfo.InvariantCulture);
+			CameraRotationX = float.Parse(array[9], CultureInfo.InvariantCulture);
 			IsPlayer = ((array[10].ToUpper() == "TRUE") ? true : false);
 			BGPath = array[11];
-			Scale = float.Parse(array[12]);
-			sCamYRota = float.Parse(array[13]);
-			sCamXOffset = float.Parse(array[14]);
-			sCamZOffset = float.Parse(array[15]);
-			sCamSize = float.Parse(array[16]);
+			Scale = float.Parse(array[12], CultureInfo.InvariantCulture);
+			sCamYRota = float.Parse(array[13], CultureInfo.InvariantCulture);
+			sCamXOffset = float.Parse(array[14], CultureInfo.InvariantCulture);
+			sCamZOffset = float.Parse(array[15], CultureInfo.InvariantCulture);
+			sCamSize = float.Parse(array[16], CultureInfo.InvariantCulture);
 			HasShadow = ((array[17].ToUpper() == "TRUE") ? true : false);
-			CamFieldOfView = float.Parse(array[18]);
+			CamFieldOfView = float.Parse(array[18], CultureInfo.InvariantCulture);
 			RongYaoTime = ((array[19].ToUpper() == "TRUE") ? true : false);
 			mIsInit = true;
 			this.dataRow = string.Empty;
