@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_FindRewardBase : IDataUnit
@@ -69,9 +70,9 @@ namespace Shark
 				Time = int.Parse(array[6]);
 				VIPId = int.Parse(array[7]);
 				LowCost = int.Parse(array[8]);
-				LowRatio = float.Parse(array[9]);
+				LowRatio = float.Parse(array[9], CultureInfo.InvariantCulture);
 				HighCost = int.Parse(array[10]);
-				HighRatio = float.Parse(array[11]);
+				HighRatio = float.Parse(array[11], CultureInfo.InvariantCulture);
 				MDId = int.Parse(array[12]);
 				VipMDId = int.Parse(array[13]);
 				FindType = int.Parse(array[14]);
@@ -105,9 +106,9 @@ namespace Shark
 			Time = int.Parse(array[6]);
 			VIPId = int.Parse(array[7]);
 			LowCost = int.Parse(array[8]);
-			LowRatio = float.Parse(array[9]);
+			LowRatio = float.Parse(array[9], CultureInfo.InvariantCulture);
 			HighCost = int.Parse(array[10]);
-			HighRatio = float.Parse(array[11]);
+			HighRatio = float.Parse(array[11], CultureInfo.InvariantCulture);
 			MDId = int.Parse(array[12]);
 			VipMDId = int.Parse(array[13]);
 			FindType = int.Parse(array[14]);
