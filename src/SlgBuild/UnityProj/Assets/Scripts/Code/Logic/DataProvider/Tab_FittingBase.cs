@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_FittingBase : IDataUnit
@@ -54,10 +55,10 @@ namespace Shark
 				Unlock = int.Parse(array[4]);
 				UnlockParam = int.Parse(array[5]);
 				ItemID = int.Parse(array[6]);
-				Distance = float.Parse(array[7]);
-				Down = float.Parse(array[8]);
-				Xangle = float.Parse(array[9]);
-				Yangle = float.Parse(array[10]);
+				Distance = float.Parse(array[7], CultureInfo.InvariantCulture);
+				Down = float.Parse(array[8], CultureInfo.InvariantCulture);
+				Xangle = float.Parse(array[9], CultureInfo.InvariantCulture);
+				Yangle = float.Parse(array[10], CultureInfo.InvariantCulture);
 				DescId = int.Parse(array[11]);
 				SortId = int.Parse(array[12]);
 				Appearance = ((array[13].ToUpper() == "TRUE") ? true : false);
@@ -80,10 +81,10 @@ namespace Shark
 			Unlock = int.Parse(array[4]);
 			UnlockParam = int.Parse(array[5]);
 			ItemID = int.Parse(array[6]);
-			Distance = float.Parse(array[7]);
-			Down = float.Parse(array[8]);
-			Xangle = float.Parse(array[9]);
-			Yangle = float.Parse(array[10]);
+			Distance = float.Parse(array[7], CultureInfo.InvariantCulture);
+			Down = float.Parse(array[8], CultureInfo.InvariantCulture);
+			Xangle = float.Parse(array[9], CultureInfo.InvariantCulture);
+			Yangle = float.Parse(array[10], CultureInfo.InvariantCulture);
 			DescId = int.Parse(array[11]);
 			SortId = int.Parse(array[12]);
 			Appearance = ((array[13].ToUpper() == "TRUE") ? true : false);
