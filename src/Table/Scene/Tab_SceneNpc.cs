@@ -1,5 +1,6 @@
 using Shark;
 using System;
+using System.Globalization;
 
 
 namespace Shark {
@@ -28,13 +29,13 @@ namespace Shark {
                 this.Name = lines[1];
                 this.SceneID = int.Parse(lines[2]);
                 this.DataID = int.Parse(lines[3]);
-                this.PosX = float.Parse(lines[4]);
-                this.PosZ = float.Parse(lines[5]);
-                this.FaceDirection = float.Parse(lines[6]);
+                this.PosX = float.Parse(lines[4], CultureInfo.InvariantCulture);
+                this.PosZ = float.Parse(lines[5], CultureInfo.InvariantCulture);
+                this.FaceDirection = float.Parse(lines[6], CultureInfo.InvariantCulture);
                 this.GroupID = int.Parse(lines[7]);
                 this.MutexID = int.Parse(lines[8]);
                 this.PatrolId = int.Parse(lines[9]);
-                this.PosY = float.Parse(lines[10]);
+                this.PosY = float.Parse(lines[10], CultureInfo.InvariantCulture);
                 this.mIsInit = true;
             }
         }
@@ -48,13 +49,13 @@ namespace Shark {
             this.Name = lines[1];
             this.SceneID = int.Parse(lines[2]);
             this.DataID = int.Parse(lines[3]);
-            this.PosX = float.Parse(lines[4]);
-            this.PosZ = float.Parse(lines[5]);
-            this.FaceDirection = float.Parse(lines[6]);
+            this.PosX = float.Parse(lines[4], CultureInfo.InvariantCulture);
+            this.PosZ = float.Parse(lines[5], CultureInfo.InvariantCulture);
+            this.FaceDirection = float.Parse(lines[6], CultureInfo.InvariantCulture);
             this.GroupID = int.Parse(lines[7]);
             this.MutexID = int.Parse(lines[8]);
             this.PatrolId = int.Parse(lines[9]);
-            this.PosY = float.Parse(lines[10]);
+            this.PosY = float.Parse(lines[10], CultureInfo.InvariantCulture);
             this.mIsInit = true;
             this.dataRow = string.Empty;
         }
