@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -267,11 +268,11 @@ namespace Shark
             {
                 string[] items = dataRow.Split('\t');
 				Id = int.Parse( items[0]);
-				Size = float.Parse( items[1]);
+				Size = float.Parse( items[1], CultureInfo.InvariantCulture);
 				RenderTextureSize = int.Parse( items[2]);
 				AntiAliasing = int.Parse( items[3]);
 				ShadowColor = items[4];
-				Alpha = float.Parse( items[5]);
+				Alpha = float.Parse( items[5], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
            
@@ -285,11 +286,11 @@ namespace Shark
         private void Init()
         {
             string[] items = dataRow.Split('\t');
-			Size = float.Parse( items[1]);
+			Size = float.Parse( items[1], CultureInfo.InvariantCulture);
 			RenderTextureSize = int.Parse( items[2]);
 			AntiAliasing = int.Parse( items[3]);
 			ShadowColor = items[4];
-			Alpha = float.Parse( items[5]);
+			Alpha = float.Parse( items[5], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }
@@ -557,25 +558,25 @@ namespace Shark
             {
                 string[] items = dataRow.Split('\t');
 				ID = int.Parse( items[0]);
-				LowestLOD = float.Parse( items[1]);
+				LowestLOD = float.Parse( items[1], CultureInfo.InvariantCulture);
 				LowestRangeList.Add(int.Parse( items[2]));
 				LowestRangeList.Add(int.Parse( items[3]));
 				LowestRangeList.Add(int.Parse( items[4]));
 				LowestFogList.Add(int.Parse( items[5]));
 				LowestFogList.Add(int.Parse( items[6]));
-				LowLOD = float.Parse( items[7]);
+				LowLOD = float.Parse( items[7], CultureInfo.InvariantCulture);
 				LowRangeList.Add(int.Parse( items[8]));
 				LowRangeList.Add(int.Parse( items[9]));
 				LowRangeList.Add(int.Parse( items[10]));
 				LowFogList.Add(int.Parse( items[11]));
 				LowFogList.Add(int.Parse( items[12]));
-				MidLOD = float.Parse( items[13]);
+				MidLOD = float.Parse( items[13], CultureInfo.InvariantCulture);
 				MidRangeList.Add(int.Parse( items[14]));
 				MidRangeList.Add(int.Parse( items[15]));
 				MidRangeList.Add(int.Parse( items[16]));
 				MidFogList.Add(int.Parse( items[17]));
 				MidFogList.Add(int.Parse( items[18]));
-				HighLOD = float.Parse( items[19]);
+				HighLOD = float.Parse( items[19], CultureInfo.InvariantCulture);
 				HighRangeList.Add(int.Parse( items[20]));
 				HighRangeList.Add(int.Parse( items[21]));
 				HighRangeList.Add(int.Parse( items[22]));
@@ -594,25 +595,25 @@ namespace Shark
         private void Init()
         {
             string[] items = dataRow.Split('\t');
-			LowestLOD = float.Parse( items[1]);
+			LowestLOD = float.Parse( items[1], CultureInfo.InvariantCulture);
 			LowestRangeList.Add(int.Parse( items[2]));
 			LowestRangeList.Add(int.Parse( items[3]));
 			LowestRangeList.Add(int.Parse( items[4]));
 			LowestFogList.Add(int.Parse( items[5]));
 			LowestFogList.Add(int.Parse( items[6]));
-			LowLOD = float.Parse( items[7]);
+			LowLOD = float.Parse( items[7], CultureInfo.InvariantCulture);
 			LowRangeList.Add(int.Parse( items[8]));
 			LowRangeList.Add(int.Parse( items[9]));
 			LowRangeList.Add(int.Parse( items[10]));
 			LowFogList.Add(int.Parse( items[11]));
 			LowFogList.Add(int.Parse( items[12]));
-			MidLOD = float.Parse( items[13]);
+			MidLOD = float.Parse( items[13], CultureInfo.InvariantCulture);
 			MidRangeList.Add(int.Parse( items[14]));
 			MidRangeList.Add(int.Parse( items[15]));
 			MidRangeList.Add(int.Parse( items[16]));
 			MidFogList.Add(int.Parse( items[17]));
 			MidFogList.Add(int.Parse( items[18]));
-			HighLOD = float.Parse( items[19]);
+			HighLOD = float.Parse( items[19], CultureInfo.InvariantCulture);
 			HighRangeList.Add(int.Parse( items[20]));
 			HighRangeList.Add(int.Parse( items[21]));
 			HighRangeList.Add(int.Parse( items[22]));
@@ -712,21 +713,21 @@ namespace Shark
             {
                 string[] items = dataRow.Split('\t');
 				ID = int.Parse( items[0]);
-				FirstDiffusePower = float.Parse( items[1]);
-				SecondDiffusePower = float.Parse( items[2]);
-				FirstFinalPower = float.Parse( items[3]);
-				SecondFinalPower = float.Parse( items[4]);
-				FirstShadowFactor = float.Parse( items[5]);
-				SecondShadowFactor = float.Parse( items[6]);
-				FogStart = float.Parse( items[7]);
-				FogEnd = float.Parse( items[8]);
-				FogHightPower = float.Parse( items[9]);
-				FakeLightDirX = float.Parse( items[10]);
-				FakeLightDirY = float.Parse( items[11]);
-				FakeLightDirZ = float.Parse( items[12]);
+				FirstDiffusePower = float.Parse( items[1], CultureInfo.InvariantCulture);
+				SecondDiffusePower = float.Parse( items[2], CultureInfo.InvariantCulture);
+				FirstFinalPower = float.Parse( items[3], CultureInfo.InvariantCulture);
+				SecondFinalPower = float.Parse( items[4], CultureInfo.InvariantCulture);
+				FirstShadowFactor = float.Parse( items[5], CultureInfo.InvariantCulture);
+				SecondShadowFactor = float.Parse( items[6], CultureInfo.InvariantCulture);
+				FogStart = float.Parse( items[7], CultureInfo.InvariantCulture);
+				FogEnd = float.Parse( items[8], CultureInfo.InvariantCulture);
+				FogHightPower = float.Parse( items[9], CultureInfo.InvariantCulture);
+				FakeLightDirX = float.Parse( items[10], CultureInfo.InvariantCulture);
+				FakeLightDirY = float.Parse( items[11], CultureInfo.InvariantCulture);
+				FakeLightDirZ = float.Parse( items[12], CultureInfo.InvariantCulture);
 				Ambient = int.Parse( items[13]);
-				FogLowLimit = float.Parse( items[14]);
-				FogPowerLimit = float.Parse( items[15]);
+				FogLowLimit = float.Parse( items[14], CultureInfo.InvariantCulture);
+				FogPowerLimit = float.Parse( items[15], CultureInfo.InvariantCulture);
 				IsWeather = items[16].ToUpper().Equals("TRUE") ? true : false;
 				PBRAmbientColorDay = int.Parse( items[17]);
 				PBRLightColorDay = int.Parse( items[18]);
@@ -747,21 +748,21 @@ namespace Shark
         private void Init()
         {
             string[] items = dataRow.Split('\t');
-			FirstDiffusePower = float.Parse( items[1]);
-			SecondDiffusePower = float.Parse( items[2]);
-			FirstFinalPower = float.Parse( items[3]);
-			SecondFinalPower = float.Parse( items[4]);
-			FirstShadowFactor = float.Parse( items[5]);
-			SecondShadowFactor = float.Parse( items[6]);
-			FogStart = float.Parse( items[7]);
-			FogEnd = float.Parse( items[8]);
-			FogHightPower = float.Parse( items[9]);
-			FakeLightDirX = float.Parse( items[10]);
-			FakeLightDirY = float.Parse( items[11]);
-			FakeLightDirZ = float.Parse( items[12]);
+			FirstDiffusePower = float.Parse( items[1], CultureInfo.InvariantCulture);
+			SecondDiffusePower = float.Parse( items[2], CultureInfo.InvariantCulture);
+			FirstFinalPower = float.Parse( items[3], CultureInfo.InvariantCulture);
+			SecondFinalPower = float.Parse( items[4], CultureInfo.InvariantCulture);
+			FirstShadowFactor = float.Parse( items[5], CultureInfo.InvariantCulture);
+			SecondShadowFactor = float.Parse( items[6], CultureInfo.InvariantCulture);
+			FogStart = float.Parse( items[7], CultureInfo.InvariantCulture);
+			FogEnd = float.Parse( items[8], CultureInfo.InvariantCulture);
+			FogHightPower = float.Parse( items[9], CultureInfo.InvariantCulture);
+			FakeLightDirX = float.Parse( items[10], CultureInfo.InvariantCulture);
+			FakeLightDirY = float.Parse( items[11], CultureInfo.InvariantCulture);
+			FakeLightDirZ = float.Parse( items[12], CultureInfo.InvariantCulture);
 			Ambient = int.Parse( items[13]);
-			FogLowLimit = float.Parse( items[14]);
-			FogPowerLimit = float.Parse( items[15]);
+			FogLowLimit = float.Parse( items[14], CultureInfo.InvariantCulture);
+			FogPowerLimit = float.Parse( items[15], CultureInfo.InvariantCulture);
 			IsWeather = items[16].ToUpper().Equals("TRUE") ? true : false;
 			PBRAmbientColorDay = int.Parse( items[17]);
 			PBRLightColorDay = int.Parse( items[18]);
@@ -898,11 +899,11 @@ namespace Shark
                 string[] items = dataRow.Split('\t');
 				Id = int.Parse( items[0]);
 				ShakeCount = int.Parse( items[1]);
-				ShakeInterval = float.Parse( items[2]);
-				ShakePower = float.Parse( items[3]);
+				ShakeInterval = float.Parse( items[2], CultureInfo.InvariantCulture);
+				ShakePower = float.Parse( items[3], CultureInfo.InvariantCulture);
 				ShakeMode = int.Parse( items[4]);
-				ReduceFactor = float.Parse( items[5]);
-				Delay = float.Parse( items[6]);
+				ReduceFactor = float.Parse( items[5], CultureInfo.InvariantCulture);
+				Delay = float.Parse( items[6], CultureInfo.InvariantCulture);
 				HpShakeRate = int.Parse( items[7]);
                 mIsInit = true;
             }
@@ -918,11 +919,11 @@ namespace Shark
         {
             string[] items = dataRow.Split('\t');
 			ShakeCount = int.Parse( items[1]);
-			ShakeInterval = float.Parse( items[2]);
-			ShakePower = float.Parse( items[3]);
+			ShakeInterval = float.Parse( items[2], CultureInfo.InvariantCulture);
+			ShakePower = float.Parse( items[3], CultureInfo.InvariantCulture);
 			ShakeMode = int.Parse( items[4]);
-			ReduceFactor = float.Parse( items[5]);
-			Delay = float.Parse( items[6]);
+			ReduceFactor = float.Parse( items[5], CultureInfo.InvariantCulture);
+			Delay = float.Parse( items[6], CultureInfo.InvariantCulture);
 			HpShakeRate = int.Parse( items[7]);
             mIsInit = true;
             dataRow = string.Empty;
