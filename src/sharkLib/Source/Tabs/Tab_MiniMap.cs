@@ -1,6 +1,7 @@
 namespace Shark
 {
     using System.Collections.Generic;
+    using System.Globalization;
     using UnityEngine;
 
     public class Tab_MiniMap : IDataUnit
@@ -41,8 +42,8 @@ namespace Shark
             Name = rows[2];
             Type = int.Parse(rows[3]);
             ShowType = int.Parse(rows[4]);
-            PosX = float.Parse(rows[5]);
-            PosZ = float.Parse(rows[6]);
+            PosX = float.Parse(rows[5], CultureInfo.InvariantCulture);
+            PosZ = float.Parse(rows[6], CultureInfo.InvariantCulture);
             NpcID = int.Parse(rows[7]);
             OpenType = int.Parse(rows[8]);
             OpenTimeList.Add(int.Parse(rows[9]));
@@ -55,7 +56,7 @@ namespace Shark
             EndTimeList.Add(int.Parse(rows[16]));
             OpenTimeList.Add(int.Parse(rows[17]));
             EndTimeList.Add(int.Parse(rows[18]));
-            PosY = float.Parse(rows[19]);
+            PosY = float.Parse(rows[19], CultureInfo.InvariantCulture);
             OfflineRewardID = int.Parse(rows[20]);
             MinLvl = int.Parse(rows[21]);
             MaxLvl = int.Parse(rows[22]);
@@ -77,8 +78,8 @@ namespace Shark
             Name = rows[2];
             Type = int.Parse(rows[3]);
             ShowType = int.Parse(rows[4]);
-            PosX = float.Parse(rows[5]);
-            PosZ = float.Parse(rows[6]);
+            PosX = float.Parse(rows[5], CultureInfo.InvariantCulture);
+            PosZ = float.Parse(rows[6], CultureInfo.InvariantCulture);
             NpcID = int.Parse(rows[7]);
             OpenType = int.Parse(rows[8]);
             OpenTimeList.Add(int.Parse(rows[9]));
@@ -91,7 +92,7 @@ namespace Shark
             EndTimeList.Add(int.Parse(rows[16]));
             OpenTimeList.Add(int.Parse(rows[17]));
             EndTimeList.Add(int.Parse(rows[18]));
-            PosY = float.Parse(rows[19]);
+            PosY = float.Parse(rows[19], CultureInfo.InvariantCulture);
             OfflineRewardID = int.Parse(rows[20]);
             MinLvl = int.Parse(rows[21]);
             MaxLvl = int.Parse(rows[22]);
