@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -235,7 +236,7 @@ namespace Shark
                 PermissionList.Add((dataRowSplit__[21].ToUpper().Equals("TRUE") ? 1 : 0) != 0);
                 PermissionList.Add((dataRowSplit__[22].ToUpper().Equals("TRUE") ? 1 : 0) != 0);
                 PermissionList.Add((dataRowSplit__[23].ToUpper().Equals("TRUE") ? 1 : 0) != 0);
-                DividendRate = float.Parse(dataRowSplit__[24]);
+                DividendRate = float.Parse(dataRowSplit__[24], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -271,7 +272,7 @@ namespace Shark
             PermissionList.Add((dataRowSplit__[21].ToUpper().Equals("TRUE") ? 1 : 0) != 0);
             PermissionList.Add((dataRowSplit__[22].ToUpper().Equals("TRUE") ? 1 : 0) != 0);
             PermissionList.Add((dataRowSplit__[23].ToUpper().Equals("TRUE") ? 1 : 0) != 0);
-            DividendRate = float.Parse(dataRowSplit__[24]);
+            DividendRate = float.Parse(dataRowSplit__[24], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -40,14 +41,14 @@ namespace Shark
                 Id = Int32.Parse(fields[0]);
                 ScanTime = Int32.Parse(fields[1]);
                 RandMoveTime = Int32.Parse(fields[2]);
-                DisGoHome = float.Parse(fields[3]);
-                MaxDisScanEnemy = float.Parse(fields[4]);
-                MaxDisScanFriend = float.Parse(fields[5]);
-                MaxDisResetTarget = float.Parse(fields[6]);
+                DisGoHome = float.Parse(fields[3], CultureInfo.InvariantCulture);
+                MaxDisScanEnemy = float.Parse(fields[4], CultureInfo.InvariantCulture);
+                MaxDisScanFriend = float.Parse(fields[5], CultureInfo.InvariantCulture);
+                MaxDisResetTarget = float.Parse(fields[6], CultureInfo.InvariantCulture);
                 PatrolTime = Int32.Parse(fields[7]);
                 StrikeBack = Int32.Parse(fields[8].ToUpper() == "TRUE" ? "1" : "0") == 1;
-                MinAttackDis = float.Parse(fields[9]);
-                MoveAfterAttackRate = float.Parse(fields[10]);
+                MinAttackDis = float.Parse(fields[9], CultureInfo.InvariantCulture);
+                MoveAfterAttackRate = float.Parse(fields[10], CultureInfo.InvariantCulture);
                 PaoPaoOnBorn = Int32.Parse(fields[11]);
                 PaoPaoAfterBorn = Int32.Parse(fields[12]);
                 PaoPaoOnDie = Int32.Parse(fields[13]);
@@ -71,14 +72,14 @@ namespace Shark
             string[] fields = dataRow.Split('\t');
             ScanTime = Int32.Parse(fields[1]);
             RandMoveTime = Int32.Parse(fields[2]);
-            DisGoHome = float.Parse(fields[3]);
-            MaxDisScanEnemy = float.Parse(fields[4]);
-            MaxDisScanFriend = float.Parse(fields[5]);
-            MaxDisResetTarget = float.Parse(fields[6]);
+            DisGoHome = float.Parse(fields[3], CultureInfo.InvariantCulture);
+            MaxDisScanEnemy = float.Parse(fields[4], CultureInfo.InvariantCulture);
+            MaxDisScanFriend = float.Parse(fields[5], CultureInfo.InvariantCulture);
+            MaxDisResetTarget = float.Parse(fields[6], CultureInfo.InvariantCulture);
             PatrolTime = Int32.Parse(fields[7]);
             StrikeBack = Int32.Parse(fields[8].ToUpper() == "TRUE" ? "1" : "0") == 1;
-            MinAttackDis = float.Parse(fields[9]);
-            MoveAfterAttackRate = float.Parse(fields[10]);
+            MinAttackDis = float.Parse(fields[9], CultureInfo.InvariantCulture);
+            MoveAfterAttackRate = float.Parse(fields[10], CultureInfo.InvariantCulture);
             PaoPaoOnBorn = Int32.Parse(fields[11]);
             PaoPaoAfterBorn = Int32.Parse(fields[12]);
             PaoPaoOnDie = Int32.Parse(fields[13]);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -96,7 +97,7 @@ namespace Shark
                 PMDefense = Int32.Parse(fields[6]);
                 Hit = Int32.Parse(fields[7]);
                 Dodge = Int32.Parse(fields[8]);
-                MoveSpeed = float.Parse(fields[9]);
+                MoveSpeed = float.Parse(fields[9], CultureInfo.InvariantCulture);
                 XuanMingAttack = Int32.Parse(fields[10]);
                 XuanMingDefence = Int32.Parse(fields[11]);
                 ChunYangAttack = Int32.Parse(fields[12]);
@@ -177,7 +178,7 @@ namespace Shark
             PMDefense = Int32.Parse(fields[6]);
             Hit = Int32.Parse(fields[7]);
             Dodge = Int32.Parse(fields[8]);
-            MoveSpeed = float.Parse(fields[9]);
+            MoveSpeed = float.Parse(fields[9], CultureInfo.InvariantCulture);
             XuanMingAttack = Int32.Parse(fields[10]);
             XuanMingDefence = Int32.Parse(fields[11]);
             ChunYangAttack = Int32.Parse(fields[12]);

@@ -3,6 +3,7 @@ namespace Shark
 	using System;
 	using System.Collections.Generic;
 	using UnityEngine;
+using System.Globalization;
 
 	public class Tab_SkillEx : IDataUnit
 	{
@@ -94,7 +95,7 @@ namespace Shark
 				LogicParamList.Add(int.Parse(__dataArr[22]));
 				LogicParamList.Add(int.Parse(__dataArr[23]));
 				LogicParamList.Add(int.Parse(__dataArr[24]));
-				Radius = float.Parse(__dataArr[25]);
+				Radius = float.Parse(__dataArr[25], CultureInfo.InvariantCulture);
 				CDTimeId = int.Parse(__dataArr[26]);
 				SkillDelayTime = int.Parse(__dataArr[27]);
 				SkillContinueTime = int.Parse(__dataArr[28]);
@@ -170,7 +171,7 @@ namespace Shark
 			LogicParamList.Add(int.Parse(__dataArr[22]));
 			LogicParamList.Add(int.Parse(__dataArr[23]));
 			LogicParamList.Add(int.Parse(__dataArr[24]));
-			Radius = float.Parse(__dataArr[25]);
+			Radius = float.Parse(__dataArr[25], CultureInfo.InvariantCulture);
 			CDTimeId = int.Parse(__dataArr[26]);
 			SkillDelayTime = int.Parse(__dataArr[27]);
 			SkillContinueTime = int.Parse(__dataArr[28]);

@@ -2,6 +2,7 @@ using UnityEngine;
 using Summer;
 using System.Collections.Generic;
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -767,7 +768,7 @@ namespace Shark
 					Layer = int.Parse(substr[2]);
 					WrapMode = int.Parse(substr[3]);
 					ShakeId = int.Parse(substr[4]);
-					TransitTime = float.Parse(substr[5]);
+					TransitTime = float.Parse(substr[5], CultureInfo.InvariantCulture);
 					IsCanBreak = (substr[6].ToUpper().Equals("TRUE") ? 1 : 0) == 1;
 					StartEffectList.Add(int.Parse(substr[7]));
 					StartEffectList.Add(int.Parse(substr[8]));
@@ -799,7 +800,7 @@ namespace Shark
 				Layer = int.Parse(substr[2]);
 				WrapMode = int.Parse(substr[3]);
 				ShakeId = int.Parse(substr[4]);
-				TransitTime = float.Parse(substr[5]);
+				TransitTime = float.Parse(substr[5], CultureInfo.InvariantCulture);
 				IsCanBreak = (substr[6].ToUpper().Equals("TRUE") ? 1 : 0) == 1;
 												StartEffectList.Add(int.Parse(substr[7]));
 												StartEffectList.Add(int.Parse(substr[8]));
@@ -871,25 +872,25 @@ namespace Shark
                 
 					Id = int.Parse(substr[0]);
 					TimeList.Add(int.Parse(substr[1]));
-					SpeedXList.Add(float.Parse(substr[2]));
-					SpeedYList.Add(float.Parse(substr[3]));
-					SpeedZList.Add(float.Parse(substr[4]));
+					SpeedXList.Add(float.Parse(substr[2], CultureInfo.InvariantCulture));
+					SpeedYList.Add(float.Parse(substr[3], CultureInfo.InvariantCulture));
+					SpeedZList.Add(float.Parse(substr[4], CultureInfo.InvariantCulture));
 					TimeList.Add(int.Parse(substr[5]));
-					SpeedXList.Add(float.Parse(substr[6]));
-					SpeedYList.Add(float.Parse(substr[7]));
-					SpeedZList.Add(float.Parse(substr[8]));
+					SpeedXList.Add(float.Parse(substr[6], CultureInfo.InvariantCulture));
+					SpeedYList.Add(float.Parse(substr[7], CultureInfo.InvariantCulture));
+					SpeedZList.Add(float.Parse(substr[8], CultureInfo.InvariantCulture));
 					TimeList.Add(int.Parse(substr[9]));
-					SpeedXList.Add(float.Parse(substr[10]));
-					SpeedYList.Add(float.Parse(substr[11]));
-					SpeedZList.Add(float.Parse(substr[12]));
+					SpeedXList.Add(float.Parse(substr[10], CultureInfo.InvariantCulture));
+					SpeedYList.Add(float.Parse(substr[11], CultureInfo.InvariantCulture));
+					SpeedZList.Add(float.Parse(substr[12], CultureInfo.InvariantCulture));
 					TimeList.Add(int.Parse(substr[13]));
-					SpeedXList.Add(float.Parse(substr[14]));
-					SpeedYList.Add(float.Parse(substr[15]));
-					SpeedZList.Add(float.Parse(substr[16]));
+					SpeedXList.Add(float.Parse(substr[14], CultureInfo.InvariantCulture));
+					SpeedYList.Add(float.Parse(substr[15], CultureInfo.InvariantCulture));
+					SpeedZList.Add(float.Parse(substr[16], CultureInfo.InvariantCulture));
 					TimeList.Add(int.Parse(substr[17]));
-					SpeedXList.Add(float.Parse(substr[18]));
-					SpeedYList.Add(float.Parse(substr[19]));
-					SpeedZList.Add(float.Parse(substr[20]));
+					SpeedXList.Add(float.Parse(substr[18], CultureInfo.InvariantCulture));
+					SpeedYList.Add(float.Parse(substr[19], CultureInfo.InvariantCulture));
+					SpeedZList.Add(float.Parse(substr[20], CultureInfo.InvariantCulture));
 				//Parse Finish?
 				mIsInit = true;
 		  }
@@ -904,25 +905,25 @@ namespace Shark
     {
          string[] substr = dataRow.Split('\t');
 																	TimeList.Add(int.Parse(substr[1]));
-																	SpeedXList.Add(float.Parse(substr[2]));
-																	SpeedYList.Add(float.Parse(substr[3]));
-																	SpeedZList.Add(float.Parse(substr[4]));
+																	SpeedXList.Add(float.Parse(substr[2], CultureInfo.InvariantCulture));
+																	SpeedYList.Add(float.Parse(substr[3], CultureInfo.InvariantCulture));
+																	SpeedZList.Add(float.Parse(substr[4], CultureInfo.InvariantCulture));
 																	TimeList.Add(int.Parse(substr[5]));
-																	SpeedXList.Add(float.Parse(substr[6]));
-																	SpeedYList.Add(float.Parse(substr[7]));
-																	SpeedZList.Add(float.Parse(substr[8]));
+																	SpeedXList.Add(float.Parse(substr[6], CultureInfo.InvariantCulture));
+																	SpeedYList.Add(float.Parse(substr[7], CultureInfo.InvariantCulture));
+																	SpeedZList.Add(float.Parse(substr[8], CultureInfo.InvariantCulture));
 																	TimeList.Add(int.Parse(substr[9]));
-																	SpeedXList.Add(float.Parse(substr[10]));
-																	SpeedYList.Add(float.Parse(substr[11]));
-																	SpeedZList.Add(float.Parse(substr[12]));
+																	SpeedXList.Add(float.Parse(substr[10], CultureInfo.InvariantCulture));
+																	SpeedYList.Add(float.Parse(substr[11], CultureInfo.InvariantCulture));
+																	SpeedZList.Add(float.Parse(substr[12], CultureInfo.InvariantCulture));
 																	TimeList.Add(int.Parse(substr[13]));
-																	SpeedXList.Add(float.Parse(substr[14]));
-																	SpeedYList.Add(float.Parse(substr[15]));
-																	SpeedZList.Add(float.Parse(substr[16]));
+																	SpeedXList.Add(float.Parse(substr[14], CultureInfo.InvariantCulture));
+																	SpeedYList.Add(float.Parse(substr[15], CultureInfo.InvariantCulture));
+																	SpeedZList.Add(float.Parse(substr[16], CultureInfo.InvariantCulture));
 																	TimeList.Add(int.Parse(substr[17]));
-																	SpeedXList.Add(float.Parse(substr[18]));
-																	SpeedYList.Add(float.Parse(substr[19]));
-																	SpeedZList.Add(float.Parse(substr[20]));
+																	SpeedXList.Add(float.Parse(substr[18], CultureInfo.InvariantCulture));
+																	SpeedYList.Add(float.Parse(substr[19], CultureInfo.InvariantCulture));
+																	SpeedZList.Add(float.Parse(substr[20], CultureInfo.InvariantCulture));
 				//Parse Finish?
 				mIsInit = true;
 		dataRow = string.Empty;		
@@ -1301,9 +1302,9 @@ namespace Shark
                 
 					Id = int.Parse(substr[0]);
 					EffectId = int.Parse(substr[1]);
-					Duration = float.Parse(substr[2]);
-					Delay = float.Parse(substr[3]);
-					HeightRefix = float.Parse(substr[4]);
+					Duration = float.Parse(substr[2], CultureInfo.InvariantCulture);
+					Delay = float.Parse(substr[3], CultureInfo.InvariantCulture);
+					HeightRefix = float.Parse(substr[4], CultureInfo.InvariantCulture);
 				//Parse Finish?
 				mIsInit = true;
 		  }
@@ -1318,9 +1319,9 @@ namespace Shark
     {
          string[] substr = dataRow.Split('\t');
 				EffectId = int.Parse(substr[1]);
-				Duration = float.Parse(substr[2]);
-				Delay = float.Parse(substr[3]);
-				HeightRefix = float.Parse(substr[4]);
+				Duration = float.Parse(substr[2], CultureInfo.InvariantCulture);
+				Delay = float.Parse(substr[3], CultureInfo.InvariantCulture);
+				HeightRefix = float.Parse(substr[4], CultureInfo.InvariantCulture);
 				//Parse Finish?
 				mIsInit = true;
 		dataRow = string.Empty;		

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 namespace Shark
 {
     public class Tab_XingHunZhuanJingBase:IDataUnit
@@ -51,10 +52,10 @@ namespace Shark
             StrDescIdList.Add(int.Parse(fields[18]));
             StrDescIdList.Add(int.Parse(fields[19]));
             StrDescIdList.Add(int.Parse(fields[20]));
-            DescParamList.Add(float.Parse(fields[21]));
-            DescParamList.Add(float.Parse(fields[22]));
-            DescParamList.Add(float.Parse(fields[23]));
-            DescParamList.Add(float.Parse(fields[24]));
+            DescParamList.Add(float.Parse(fields[21], CultureInfo.InvariantCulture));
+            DescParamList.Add(float.Parse(fields[22], CultureInfo.InvariantCulture));
+            DescParamList.Add(float.Parse(fields[23], CultureInfo.InvariantCulture));
+            DescParamList.Add(float.Parse(fields[24], CultureInfo.InvariantCulture));
             mIsInit = true;
         }
         public int GetId() { return ID; }
@@ -83,10 +84,10 @@ namespace Shark
             StrDescIdList.Add(int.Parse(fields[18]));
             StrDescIdList.Add(int.Parse(fields[19]));
             StrDescIdList.Add(int.Parse(fields[20]));
-            DescParamList.Add(float.Parse(fields[21]));
-            DescParamList.Add(float.Parse(fields[22]));
-            DescParamList.Add(float.Parse(fields[23]));
-            DescParamList.Add(float.Parse(fields[24]));
+            DescParamList.Add(float.Parse(fields[21], CultureInfo.InvariantCulture));
+            DescParamList.Add(float.Parse(fields[22], CultureInfo.InvariantCulture));
+            DescParamList.Add(float.Parse(fields[23], CultureInfo.InvariantCulture));
+            DescParamList.Add(float.Parse(fields[24], CultureInfo.InvariantCulture));
             mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace Shark
 {
     public class Tab_XingYunBlessing:IDataUnit
@@ -33,7 +34,7 @@ namespace Shark
             RewardID = int.Parse(fields[2]);
             RewardNum = int.Parse(fields[3]);
             SpecialEventType = int.Parse(fields[4]);
-            SpecialEventParam = float.Parse(fields[5]);
+            SpecialEventParam = float.Parse(fields[5], CultureInfo.InvariantCulture);
             BuffID = int.Parse(fields[6]);
             BufDescId = int.Parse(fields[7]);
             EventWeights = int.Parse(fields[8]);
@@ -54,7 +55,7 @@ namespace Shark
             RewardID = int.Parse(fields[2]);
             RewardNum = int.Parse(fields[3]);
             SpecialEventType = int.Parse(fields[4]);
-            SpecialEventParam = float.Parse(fields[5]);
+            SpecialEventParam = float.Parse(fields[5], CultureInfo.InvariantCulture);
             BuffID = int.Parse(fields[6]);
             BufDescId = int.Parse(fields[7]);
             EventWeights = int.Parse(fields[8]);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -32,13 +33,13 @@ namespace Shark
                 string[] strings = dataRow.Split('\t');
                 Id = Int32.Parse(strings[0]);
                 AnimaId = Int32.Parse(strings[1]);
-                XOffSet = Single.Parse(strings[2]);
-                YOffSet = Single.Parse(strings[3]);
-                ZOffset = Single.Parse(strings[4]);
-                XRotation = Single.Parse(strings[5]);
-                YRotation = Single.Parse(strings[6]);
-                ZRotation = Single.Parse(strings[7]);
-                Scale = Single.Parse(strings[8]);
+                XOffSet = Single.Parse(strings[2], CultureInfo.InvariantCulture);
+                YOffSet = Single.Parse(strings[3], CultureInfo.InvariantCulture);
+                ZOffset = Single.Parse(strings[4], CultureInfo.InvariantCulture);
+                XRotation = Single.Parse(strings[5], CultureInfo.InvariantCulture);
+                YRotation = Single.Parse(strings[6], CultureInfo.InvariantCulture);
+                ZRotation = Single.Parse(strings[7], CultureInfo.InvariantCulture);
+                Scale = Single.Parse(strings[8], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -59,13 +60,13 @@ namespace Shark
         {
             string[] strings = dataRow.Split('\t');
     		AnimaId = Int32.Parse(strings[1]);
-    		XOffSet = Single.Parse(strings[2]);
-    		YOffSet = Single.Parse(strings[3]);
-    		ZOffset = Single.Parse(strings[4]);
-    		XRotation = Single.Parse(strings[5]);
-    		YRotation = Single.Parse(strings[6]);
-    		ZRotation = Single.Parse(strings[7]);
-    		Scale = Single.Parse(strings[8]);
+    		XOffSet = Single.Parse(strings[2], CultureInfo.InvariantCulture);
+    		YOffSet = Single.Parse(strings[3], CultureInfo.InvariantCulture);
+    		ZOffset = Single.Parse(strings[4], CultureInfo.InvariantCulture);
+    		XRotation = Single.Parse(strings[5], CultureInfo.InvariantCulture);
+    		YRotation = Single.Parse(strings[6], CultureInfo.InvariantCulture);
+    		ZRotation = Single.Parse(strings[7], CultureInfo.InvariantCulture);
+    		Scale = Single.Parse(strings[8], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = String.Empty;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -27,7 +28,7 @@ namespace Shark
                 string[] strings = dataRow.Split('\t');
                 Id = Int32.Parse(strings[0]);
                 HideTime = Int32.Parse(strings[1]);
-                ShowStartTime = Single.Parse(strings[2]);
+                ShowStartTime = Single.Parse(strings[2], CultureInfo.InvariantCulture);
                 ShowTime = Int32.Parse(strings[3]);
                 mIsInit = true;
             }
@@ -49,7 +50,7 @@ namespace Shark
         {
             string[] strings = dataRow.Split('\t');
     		HideTime = Int32.Parse(strings[1]);
-    		ShowStartTime = Single.Parse(strings[2]);
+    		ShowStartTime = Single.Parse(strings[2], CultureInfo.InvariantCulture);
     		ShowTime = Int32.Parse(strings[3]);
             mIsInit = true;
             dataRow = String.Empty;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -36,7 +37,7 @@ namespace Shark
                 BindPointList.Add(strings[5]);	
                 BindPointList.Add(strings[6]);	
                 SoundId = Int32.Parse(strings[7]);
-                Scale = Single.Parse(strings[8]);
+                Scale = Single.Parse(strings[8], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -63,7 +64,7 @@ namespace Shark
     		BindPointList.Add(strings[5]);	
     		BindPointList.Add(strings[6]);	
     		SoundId = Int32.Parse(strings[7]);
-    		Scale = Single.Parse(strings[8]);
+    		Scale = Single.Parse(strings[8], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = String.Empty;
         }

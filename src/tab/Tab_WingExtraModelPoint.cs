@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -34,13 +35,13 @@ namespace Shark
                 ID = Int32.Parse(strings[0]);
                 MountModel = strings[1];
                 BindPoint = strings[2];
-                PosX = Single.Parse(strings[3]);
-                PosY = Single.Parse(strings[4]);
-                PosZ = Single.Parse(strings[5]);
-                RotaX = Single.Parse(strings[6]);
-                RotaY = Single.Parse(strings[7]);
-                RotaZ = Single.Parse(strings[8]);
-                Scale = Single.Parse(strings[9]);
+                PosX = Single.Parse(strings[3], CultureInfo.InvariantCulture);
+                PosY = Single.Parse(strings[4], CultureInfo.InvariantCulture);
+                PosZ = Single.Parse(strings[5], CultureInfo.InvariantCulture);
+                RotaX = Single.Parse(strings[6], CultureInfo.InvariantCulture);
+                RotaY = Single.Parse(strings[7], CultureInfo.InvariantCulture);
+                RotaZ = Single.Parse(strings[8], CultureInfo.InvariantCulture);
+                Scale = Single.Parse(strings[9], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -62,13 +63,13 @@ namespace Shark
             string[] strings = dataRow.Split('\t');
     		MountModel = strings[1];
     		BindPoint = strings[2];
-    		PosX = Single.Parse(strings[3]);
-    		PosY = Single.Parse(strings[4]);
-    		PosZ = Single.Parse(strings[5]);
-    		RotaX = Single.Parse(strings[6]);
-    		RotaY = Single.Parse(strings[7]);
-    		RotaZ = Single.Parse(strings[8]);
-    		Scale = Single.Parse(strings[9]);
+    		PosX = Single.Parse(strings[3], CultureInfo.InvariantCulture);
+    		PosY = Single.Parse(strings[4], CultureInfo.InvariantCulture);
+    		PosZ = Single.Parse(strings[5], CultureInfo.InvariantCulture);
+    		RotaX = Single.Parse(strings[6], CultureInfo.InvariantCulture);
+    		RotaY = Single.Parse(strings[7], CultureInfo.InvariantCulture);
+    		RotaZ = Single.Parse(strings[8], CultureInfo.InvariantCulture);
+    		Scale = Single.Parse(strings[9], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = String.Empty;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -38,7 +39,7 @@ namespace Shark
                 KeyList.Add(Int32.Parse(strings[5]));	
                 KeyList.Add(Int32.Parse(strings[6]));	
                 KeyList.Add(Int32.Parse(strings[7]));	
-                Scale = Single.Parse(strings[8]);
+                Scale = Single.Parse(strings[8], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -65,7 +66,7 @@ namespace Shark
     		KeyList.Add(Int32.Parse(strings[5]));	
     		KeyList.Add(Int32.Parse(strings[6]));	
     		KeyList.Add(Int32.Parse(strings[7]));	
-    		Scale = Single.Parse(strings[8]);
+    		Scale = Single.Parse(strings[8], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = String.Empty;
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using Shark;
@@ -43,6 +44,26 @@ namespace Shark.Tests
             Tab_StoryAnimation story = Tab_StoryAnimationProvider.Instance.ListData[0];
             Assert.Equal(new object[] { true, 2.5f, false, true, false, true },
                 new object[] { story.IsCanSkip, story.Delay, story.IsReplay, story.IsOccupationDiff, story.IsEndBlood, story.Skip });
+        }
+
+        [Fact]
+        public void Load_ReadsDotDecimalsWhereTheMachineWritesACommaForThem()
+        {
+            CultureInfo machine = CultureInfo.CurrentCulture;
+            CultureInfo comma = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            comma.NumberFormat.NumberDecimalSeparator = ",";
+            comma.NumberFormat.NumberGroupSeparator = ".";
+            CultureInfo.CurrentCulture = comma;
+            try
+            {
+                Tab_StoryAnimationProvider.Instance.Load("7\ttrue\t2.5\tFALSE\tTRUE\tno\tTRUE");
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = machine;
+            }
+
+            Assert.Equal(2.5f, Tab_StoryAnimationProvider.Instance.ListData[0].Delay);
         }
 
         [Fact]

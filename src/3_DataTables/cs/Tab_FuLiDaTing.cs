@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -59,7 +60,7 @@ namespace Shark
                 CanUseAddExpRate = strArray[7].ToUpper().Equals("TRUE");
                 MoneyType = Int32.Parse(strArray[8]);
                 MoneyCost = Int32.Parse(strArray[9]);
-                YBAddExpRate = float.Parse(strArray[10]);
+                YBAddExpRate = float.Parse(strArray[10], CultureInfo.InvariantCulture);
                 YBItemIdList.Add(Int32.Parse(strArray[11]));
                 YBItemCountList.Add(Int32.Parse(strArray[12]));
                 YBItemIdList.Add(Int32.Parse(strArray[13]));
@@ -109,7 +110,7 @@ namespace Shark
             CanUseAddExpRate = strArray[7].ToUpper().Equals("TRUE");
             MoneyType = Int32.Parse(strArray[8]);
             MoneyCost = Int32.Parse(strArray[9]);
-            YBAddExpRate = float.Parse(strArray[10]);
+            YBAddExpRate = float.Parse(strArray[10], CultureInfo.InvariantCulture);
             YBItemIdList.Add(Int32.Parse(strArray[11]));
             YBItemCountList.Add(Int32.Parse(strArray[12]));
             YBItemIdList.Add(Int32.Parse(strArray[13]));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -69,7 +70,7 @@ namespace Shark
                 UIName = strArray[18];
                 MovePath = strArray[19];
                 IsSunFunc = strArray[20].ToUpper().Equals("TRUE");
-                DelayTime = float.Parse(strArray[21]);
+                DelayTime = float.Parse(strArray[21], CultureInfo.InvariantCulture);
                 IsWorldEnabled = strArray[22].ToUpper().Equals("TRUE");
                 MailId = Int32.Parse(strArray[23]);
                 IsShowNewIcon = strArray[24].ToUpper().Equals("TRUE");
@@ -110,7 +111,7 @@ namespace Shark
             UIName = strArray[18];
             MovePath = strArray[19];
             IsSunFunc = strArray[20].ToUpper().Equals("TRUE");
-            DelayTime = float.Parse(strArray[21]);
+            DelayTime = float.Parse(strArray[21], CultureInfo.InvariantCulture);
             IsWorldEnabled = strArray[22].ToUpper().Equals("TRUE");
             MailId = Int32.Parse(strArray[23]);
             IsShowNewIcon = strArray[24].ToUpper().Equals("TRUE");

@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using System.Globalization;
 
 namespace Shark
 {
@@ -31,7 +32,7 @@ namespace Shark
             //开始解析数据
             string[] items = dataRow.Split('\t');
             ID = int.Parse(items[0]);
-            this.Ratio = float.Parse(items[1]);
+            this.Ratio = float.Parse(items[1], CultureInfo.InvariantCulture);
             this.Model = int.Parse(items[2]);
             this.IsBasePercentAdd = items[3].ToUpper().Equals("TRUE")? true : false;
             this.PowerType = int.Parse(items[4]);
@@ -53,7 +54,7 @@ namespace Shark
         private void Init()
         {
             string[] items = dataRow.Split('\t');
-            this.Ratio = float.Parse(items[1]);
+            this.Ratio = float.Parse(items[1], CultureInfo.InvariantCulture);
             this.Model = int.Parse(items[2]);
             this.IsBasePercentAdd = items[3].ToUpper().Equals("TRUE")? true : false;
             this.PowerType = int.Parse(items[4]);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 
 namespace Shark
@@ -35,8 +36,8 @@ namespace Shark
 				ID = int.Parse( items[0]);
 				Type = int.Parse( items[1]);
 				SceneID = int.Parse( items[2]);
-				PosX = float.Parse( items[3]);
-				PosZ = float.Parse( items[4]);
+				PosX = float.Parse( items[3], CultureInfo.InvariantCulture);
+				PosZ = float.Parse( items[4], CultureInfo.InvariantCulture);
 				RefreshType = int.Parse( items[5]);
 				BossList = items[6];
 				RefreshParamList.Add(int.Parse( items[7]));
@@ -67,8 +68,8 @@ namespace Shark
 
 			Type = int.Parse( items[1]);
 			SceneID = int.Parse( items[2]);
-			PosX = float.Parse( items[3]);
-			PosZ = float.Parse( items[4]);
+			PosX = float.Parse( items[3], CultureInfo.InvariantCulture);
+			PosZ = float.Parse( items[4], CultureInfo.InvariantCulture);
 			RefreshType = int.Parse( items[5]);
 			BossList = items[6];
 			RefreshParamList.Add(int.Parse( items[7]));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 
 namespace Shark
@@ -22,10 +23,10 @@ namespace Shark
 		        string[] items = dataRow.Split('\t');
 
 				ID = int.Parse( items[0]);
-				PositionXList.Add(float.Parse( items[1]));
-				PositionZList.Add(float.Parse( items[2]));
-				PositionXList.Add(float.Parse( items[3]));
-				PositionZList.Add(float.Parse( items[4]));
+				PositionXList.Add(float.Parse( items[1], CultureInfo.InvariantCulture));
+				PositionZList.Add(float.Parse( items[2], CultureInfo.InvariantCulture));
+				PositionXList.Add(float.Parse( items[3], CultureInfo.InvariantCulture));
+				PositionZList.Add(float.Parse( items[4], CultureInfo.InvariantCulture));
 				mIsInit = true;
 			}
         }
@@ -41,10 +42,10 @@ namespace Shark
 		{
 			string[] items = dataRow.Split('\t');
 
-			PositionXList.Add(float.Parse( items[1]));
-			PositionZList.Add(float.Parse( items[2]));
-			PositionXList.Add(float.Parse( items[3]));
-			PositionZList.Add(float.Parse( items[4]));
+			PositionXList.Add(float.Parse( items[1], CultureInfo.InvariantCulture));
+			PositionZList.Add(float.Parse( items[2], CultureInfo.InvariantCulture));
+			PositionXList.Add(float.Parse( items[3], CultureInfo.InvariantCulture));
+			PositionZList.Add(float.Parse( items[4], CultureInfo.InvariantCulture));
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

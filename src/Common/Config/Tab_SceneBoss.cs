@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 
 namespace Shark
@@ -29,9 +30,9 @@ namespace Shark
 				Id = int.Parse( items[0]);
 				SceneId = int.Parse( items[1]);
 				RoleBaseId = int.Parse( items[2]);
-				PosX = float.Parse( items[3]);
-				PosZ = float.Parse( items[4]);
-				FaceDir = float.Parse( items[5]);
+				PosX = float.Parse( items[3], CultureInfo.InvariantCulture);
+				PosZ = float.Parse( items[4], CultureInfo.InvariantCulture);
+				FaceDir = float.Parse( items[5], CultureInfo.InvariantCulture);
 				RefreshType = int.Parse( items[6]);
 				RefreshTime = int.Parse( items[7]);
 				ExistTime = int.Parse( items[8]);
@@ -52,9 +53,9 @@ namespace Shark
 
 			SceneId = int.Parse( items[1]);
 			RoleBaseId = int.Parse( items[2]);
-			PosX = float.Parse( items[3]);
-			PosZ = float.Parse( items[4]);
-			FaceDir = float.Parse( items[5]);
+			PosX = float.Parse( items[3], CultureInfo.InvariantCulture);
+			PosZ = float.Parse( items[4], CultureInfo.InvariantCulture);
+			FaceDir = float.Parse( items[5], CultureInfo.InvariantCulture);
 			RefreshType = int.Parse( items[6]);
 			RefreshTime = int.Parse( items[7]);
 			ExistTime = int.Parse( items[8]);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 
 namespace Shark
@@ -24,9 +25,9 @@ namespace Shark
 
 				Id = int.Parse( items[0]);
 				SceneId = int.Parse( items[1]);
-				PosX = float.Parse( items[2]);
-				PosZ = float.Parse( items[3]);
-				Radius = float.Parse( items[4]);
+				PosX = float.Parse( items[2], CultureInfo.InvariantCulture);
+				PosZ = float.Parse( items[3], CultureInfo.InvariantCulture);
+				Radius = float.Parse( items[4], CultureInfo.InvariantCulture);
 				mIsInit = true;
 			}
         }
@@ -43,9 +44,9 @@ namespace Shark
 			string[] items = dataRow.Split('\t');
 
 			SceneId = int.Parse( items[1]);
-			PosX = float.Parse( items[2]);
-			PosZ = float.Parse( items[3]);
-			Radius = float.Parse( items[4]);
+			PosX = float.Parse( items[2], CultureInfo.InvariantCulture);
+			PosZ = float.Parse( items[3], CultureInfo.InvariantCulture);
+			Radius = float.Parse( items[4], CultureInfo.InvariantCulture);
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

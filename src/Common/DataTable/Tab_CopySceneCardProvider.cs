@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_CopySceneCard: IDataUnit
@@ -30,25 +31,25 @@ namespace Shark
 			Id = int.Parse(temp[0]);
 			Name = temp[1];
 			MonsterIDList.Add(int.Parse(temp[2]));
-			MonsterPosXList.Add(float.Parse(temp[3]));
-			MonsterPosZList.Add(float.Parse(temp[4]));
-			MonsterRotationList.Add(float.Parse(temp[5]));
+			MonsterPosXList.Add(float.Parse(temp[3], CultureInfo.InvariantCulture));
+			MonsterPosZList.Add(float.Parse(temp[4], CultureInfo.InvariantCulture));
+			MonsterRotationList.Add(float.Parse(temp[5], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(temp[6]));
-			MonsterPosXList.Add(float.Parse(temp[7]));
-			MonsterPosZList.Add(float.Parse(temp[8]));
-			MonsterRotationList.Add(float.Parse(temp[9]));
+			MonsterPosXList.Add(float.Parse(temp[7], CultureInfo.InvariantCulture));
+			MonsterPosZList.Add(float.Parse(temp[8], CultureInfo.InvariantCulture));
+			MonsterRotationList.Add(float.Parse(temp[9], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(temp[10]));
-			MonsterPosXList.Add(float.Parse(temp[11]));
-			MonsterPosZList.Add(float.Parse(temp[12]));
-			MonsterRotationList.Add(float.Parse(temp[13]));
+			MonsterPosXList.Add(float.Parse(temp[11], CultureInfo.InvariantCulture));
+			MonsterPosZList.Add(float.Parse(temp[12], CultureInfo.InvariantCulture));
+			MonsterRotationList.Add(float.Parse(temp[13], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(temp[14]));
-			MonsterPosXList.Add(float.Parse(temp[15]));
-			MonsterPosZList.Add(float.Parse(temp[16]));
-			MonsterRotationList.Add(float.Parse(temp[17]));
+			MonsterPosXList.Add(float.Parse(temp[15], CultureInfo.InvariantCulture));
+			MonsterPosZList.Add(float.Parse(temp[16], CultureInfo.InvariantCulture));
+			MonsterRotationList.Add(float.Parse(temp[17], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(temp[18]));
-			MonsterPosXList.Add(float.Parse(temp[19]));
-			MonsterPosZList.Add(float.Parse(temp[20]));
-			MonsterRotationList.Add(float.Parse(temp[21]));
+			MonsterPosXList.Add(float.Parse(temp[19], CultureInfo.InvariantCulture));
+			MonsterPosZList.Add(float.Parse(temp[20], CultureInfo.InvariantCulture));
+			MonsterRotationList.Add(float.Parse(temp[21], CultureInfo.InvariantCulture));
 			mIsInit = true;
 		}
 
@@ -57,25 +58,25 @@ namespace Shark
 			string[] temp = dataRow.Split('\t');
 			Name = temp[1];
 			MonsterIDList.Add(int.Parse(temp[2]));
-			MonsterPosXList.Add(float.Parse(temp[3]));
-			MonsterPosZList.Add(float.Parse(temp[4]));
-			MonsterRotationList.Add(float.Parse(temp[5]));
+			MonsterPosXList.Add(float.Parse(temp[3], CultureInfo.InvariantCulture));
+			MonsterPosZList.Add(float.Parse(temp[4], CultureInfo.InvariantCulture));
+			MonsterRotationList.Add(float.Parse(temp[5], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(temp[6]));
-			MonsterPosXList.Add(float.Parse(temp[7]));
-			MonsterPosZList.Add(float.Parse(temp[8]));
-			MonsterRotationList.Add(float.Parse(temp[9]));
+			MonsterPosXList.Add(float.Parse(temp[7], CultureInfo.InvariantCulture));
+			MonsterPosZList.Add(float.Parse(temp[8], CultureInfo.InvariantCulture));
+			MonsterRotationList.Add(float.Parse(temp[9], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(temp[10]));
-			MonsterPosXList.Add(float.Parse(temp[11]));
-			MonsterPosZList.Add(float.Parse(temp[12]));
-			MonsterRotationList.Add(float.Parse(temp[13]));
+			MonsterPosXList.Add(float.Parse(temp[11], CultureInfo.InvariantCulture));
+			MonsterPosZList.Add(float.Parse(temp[12], CultureInfo.InvariantCulture));
+			MonsterRotationList.Add(float.Parse(temp[13], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(temp[14]));
-			MonsterPosXList.Add(float.Parse(temp[15]));
-			MonsterPosZList.Add(float.Parse(temp[16]));
-			MonsterRotationList.Add(float.Parse(temp[17]));
+			MonsterPosXList.Add(float.Parse(temp[15], CultureInfo.InvariantCulture));
+			MonsterPosZList.Add(float.Parse(temp[16], CultureInfo.InvariantCulture));
+			MonsterRotationList.Add(float.Parse(temp[17], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(temp[18]));
-			MonsterPosXList.Add(float.Parse(temp[19]));
-			MonsterPosZList.Add(float.Parse(temp[20]));
-			MonsterRotationList.Add(float.Parse(temp[21]));
+			MonsterPosXList.Add(float.Parse(temp[19], CultureInfo.InvariantCulture));
+			MonsterPosZList.Add(float.Parse(temp[20], CultureInfo.InvariantCulture));
+			MonsterRotationList.Add(float.Parse(temp[21], CultureInfo.InvariantCulture));
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

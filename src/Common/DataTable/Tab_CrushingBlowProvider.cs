@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_CrushingBlow: IDataUnit
@@ -22,7 +23,7 @@ namespace Shark
 			string[] temp = dataRow.Split('\t');
 			Id = int.Parse(temp[0]);
 			BaseChance = int.Parse(temp[1]);
-			CrushingDamage = float.Parse(temp[2]);
+			CrushingDamage = float.Parse(temp[2], CultureInfo.InvariantCulture);
 			mIsInit = true;
 		}
 
@@ -30,7 +31,7 @@ namespace Shark
 		{
 			string[] temp = dataRow.Split('\t');
 			BaseChance = int.Parse(temp[1]);
-			CrushingDamage = float.Parse(temp[2]);
+			CrushingDamage = float.Parse(temp[2], CultureInfo.InvariantCulture);
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

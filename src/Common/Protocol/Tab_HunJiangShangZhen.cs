@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 
 namespace Shark
@@ -45,7 +46,7 @@ namespace Shark
 				this.UnLockType = int.Parse(s[1]);
 				this.UnLockParamList.Add(int.Parse(s[2]));
 				this.UnLockParamList.Add(int.Parse(s[3]));
-				this.ShangZhenAttrmultiple = float.Parse(s[4]);
+				this.ShangZhenAttrmultiple = float.Parse(s[4], CultureInfo.InvariantCulture);
 
 				mIsInit = true;
 			}
@@ -69,7 +70,7 @@ namespace Shark
 			this.UnLockType = int.Parse(s[1]);
 			this.UnLockParamList.Add(int.Parse(s[2]));
 			this.UnLockParamList.Add(int.Parse(s[3]));
-			this.ShangZhenAttrmultiple = float.Parse(s[4]);
+			this.ShangZhenAttrmultiple = float.Parse(s[4], CultureInfo.InvariantCulture);
 
 			mIsInit = true;
 			dataRow = string.Empty;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -123,18 +124,18 @@ namespace Shark
             GoldBonusID = int.Parse(fieldArray[41]);
             MidMissionStoryID = int.Parse(fieldArray[42]);
             ChapterNameStringID = int.Parse(fieldArray[43]);
-            TargetNpcPosX = float.Parse(fieldArray[44]);
-            TargetNpcPosZ = float.Parse(fieldArray[45]);
-            TargetNpcPosY = float.Parse(fieldArray[46]);
-            TargetFace = float.Parse(fieldArray[47]);
-            AccepteNpcPosX = float.Parse(fieldArray[48]);
-            AccepteNpcPosZ = float.Parse(fieldArray[49]);
-            AccepteNpcPosY = float.Parse(fieldArray[50]);
-            AccepteFace = float.Parse(fieldArray[51]);
-            CompleteNpcPosX = float.Parse(fieldArray[52]);
-            CompleteNpcPosZ = float.Parse(fieldArray[53]);
-            CompleteNpcPosY = float.Parse(fieldArray[54]);
-            CompleteFace = float.Parse(fieldArray[55]);
+            TargetNpcPosX = float.Parse(fieldArray[44], CultureInfo.InvariantCulture);
+            TargetNpcPosZ = float.Parse(fieldArray[45], CultureInfo.InvariantCulture);
+            TargetNpcPosY = float.Parse(fieldArray[46], CultureInfo.InvariantCulture);
+            TargetFace = float.Parse(fieldArray[47], CultureInfo.InvariantCulture);
+            AccepteNpcPosX = float.Parse(fieldArray[48], CultureInfo.InvariantCulture);
+            AccepteNpcPosZ = float.Parse(fieldArray[49], CultureInfo.InvariantCulture);
+            AccepteNpcPosY = float.Parse(fieldArray[50], CultureInfo.InvariantCulture);
+            AccepteFace = float.Parse(fieldArray[51], CultureInfo.InvariantCulture);
+            CompleteNpcPosX = float.Parse(fieldArray[52], CultureInfo.InvariantCulture);
+            CompleteNpcPosZ = float.Parse(fieldArray[53], CultureInfo.InvariantCulture);
+            CompleteNpcPosY = float.Parse(fieldArray[54], CultureInfo.InvariantCulture);
+            CompleteFace = float.Parse(fieldArray[55], CultureInfo.InvariantCulture);
             IsCanUseShoe = (fieldArray[56].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
             IsNeedTransmit = (fieldArray[57].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
             TargetDataID = int.Parse(fieldArray[58]);
@@ -196,18 +197,18 @@ namespace Shark
             GoldBonusID = int.Parse(fieldArray[41]);
             MidMissionStoryID = int.Parse(fieldArray[42]);
             ChapterNameStringID = int.Parse(fieldArray[43]);
-            TargetNpcPosX = float.Parse(fieldArray[44]);
-            TargetNpcPosZ = float.Parse(fieldArray[45]);
-            TargetNpcPosY = float.Parse(fieldArray[46]);
-            TargetFace = float.Parse(fieldArray[47]);
-            AccepteNpcPosX = float.Parse(fieldArray[48]);
-            AccepteNpcPosZ = float.Parse(fieldArray[49]);
-            AccepteNpcPosY = float.Parse(fieldArray[50]);
-            AccepteFace = float.Parse(fieldArray[51]);
-            CompleteNpcPosX = float.Parse(fieldArray[52]);
-            CompleteNpcPosZ = float.Parse(fieldArray[53]);
-            CompleteNpcPosY = float.Parse(fieldArray[54]);
-            CompleteFace = float.Parse(fieldArray[55]);
+            TargetNpcPosX = float.Parse(fieldArray[44], CultureInfo.InvariantCulture);
+            TargetNpcPosZ = float.Parse(fieldArray[45], CultureInfo.InvariantCulture);
+            TargetNpcPosY = float.Parse(fieldArray[46], CultureInfo.InvariantCulture);
+            TargetFace = float.Parse(fieldArray[47], CultureInfo.InvariantCulture);
+            AccepteNpcPosX = float.Parse(fieldArray[48], CultureInfo.InvariantCulture);
+            AccepteNpcPosZ = float.Parse(fieldArray[49], CultureInfo.InvariantCulture);
+            AccepteNpcPosY = float.Parse(fieldArray[50], CultureInfo.InvariantCulture);
+            AccepteFace = float.Parse(fieldArray[51], CultureInfo.InvariantCulture);
+            CompleteNpcPosX = float.Parse(fieldArray[52], CultureInfo.InvariantCulture);
+            CompleteNpcPosZ = float.Parse(fieldArray[53], CultureInfo.InvariantCulture);
+            CompleteNpcPosY = float.Parse(fieldArray[54], CultureInfo.InvariantCulture);
+            CompleteFace = float.Parse(fieldArray[55], CultureInfo.InvariantCulture);
             IsCanUseShoe = (fieldArray[56].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
             IsNeedTransmit = (fieldArray[57].ToUpper().Equals("TRUE") ? 1 : 0) != 0;
             TargetDataID = int.Parse(fieldArray[58]);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -27,11 +28,11 @@ namespace Shark
             Id = int.Parse(fieldArray[0]);
             TargetSceneID = int.Parse(fieldArray[1]);
             TargetAreaId = int.Parse(fieldArray[2]);
-            TargetPosX = float.Parse(fieldArray[3]);
-            TargetPosY = float.Parse(fieldArray[4]);
+            TargetPosX = float.Parse(fieldArray[3], CultureInfo.InvariantCulture);
+            TargetPosY = float.Parse(fieldArray[4], CultureInfo.InvariantCulture);
             TargetPosRadius = int.Parse(fieldArray[5]);
             EffectID = int.Parse(fieldArray[6]);
-            TargetPosZ = float.Parse(fieldArray[7]);
+            TargetPosZ = float.Parse(fieldArray[7], CultureInfo.InvariantCulture);
             mIsInit = true;
         }
 
@@ -45,11 +46,11 @@ namespace Shark
             string[] fieldArray = dataRow.Split(new char[] { '\t' });
             TargetSceneID = int.Parse(fieldArray[1]);
             TargetAreaId = int.Parse(fieldArray[2]);
-            TargetPosX = float.Parse(fieldArray[3]);
-            TargetPosY = float.Parse(fieldArray[4]);
+            TargetPosX = float.Parse(fieldArray[3], CultureInfo.InvariantCulture);
+            TargetPosY = float.Parse(fieldArray[4], CultureInfo.InvariantCulture);
             TargetPosRadius = int.Parse(fieldArray[5]);
             EffectID = int.Parse(fieldArray[6]);
-            TargetPosZ = float.Parse(fieldArray[7]);
+            TargetPosZ = float.Parse(fieldArray[7], CultureInfo.InvariantCulture);
             mIsInit = true;
 
             dataRow = string.Empty;

@@ -1,6 +1,7 @@
 namespace Shark
 {
 	using System.Collections.Generic;
+using System.Globalization;
 	public class Tab_TeamPlatform : IDataUnit
 	{
 		public int ID;
@@ -63,8 +64,8 @@ namespace Shark
 				this.TimeLimitID = int.Parse(dataArray[20] );
 				this.CopySceneID = int.Parse(dataArray[21] );
 				this.SceneClassID = int.Parse(dataArray[22] );
-				this.PosX = float.Parse(dataArray[23] );
-				this.PosZ = float.Parse(dataArray[24] );
+				this.PosX = float.Parse(dataArray[23] , CultureInfo.InvariantCulture);
+				this.PosZ = float.Parse(dataArray[24] , CultureInfo.InvariantCulture);
 				this.RolebaseID = int.Parse(dataArray[25] );
 				this.LowLevelTips = int.Parse(dataArray[26] );
 				this.IsShowAddHp = dataArray[27] .ToUpper().Equals("TRUE");
@@ -107,8 +108,8 @@ namespace Shark
 			this.TimeLimitID = int.Parse(dataArray[20] );
 			this.CopySceneID = int.Parse(dataArray[21] );
 			this.SceneClassID = int.Parse(dataArray[22] );
-			this.PosX = float.Parse(dataArray[23] );
-			this.PosZ = float.Parse(dataArray[24] );
+			this.PosX = float.Parse(dataArray[23] , CultureInfo.InvariantCulture);
+			this.PosZ = float.Parse(dataArray[24] , CultureInfo.InvariantCulture);
 			this.RolebaseID = int.Parse(dataArray[25] );
 			this.LowLevelTips = int.Parse(dataArray[26] );
 			this.IsShowAddHp = dataArray[27] .ToUpper().Equals("TRUE");

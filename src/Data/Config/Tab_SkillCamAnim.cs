@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_SkillCamAnim : IDataUnit
@@ -19,8 +20,8 @@ namespace Shark
 			
 			string[] columns = dataRow.Split('\t');
 			Id = int.Parse(columns[0]);
-			TotalTime = float.Parse(columns[1]);
-			DelayTime = float.Parse(columns[2]);
+			TotalTime = float.Parse(columns[1], CultureInfo.InvariantCulture);
+			DelayTime = float.Parse(columns[2], CultureInfo.InvariantCulture);
 			mIsInit = true;
 		}
 		
@@ -32,8 +33,8 @@ namespace Shark
 		private void Init()
 		{
 			string[] columns = dataRow.Split('\t');
-			TotalTime = float.Parse(columns[1]);
-			DelayTime = float.Parse(columns[2]);
+			TotalTime = float.Parse(columns[1], CultureInfo.InvariantCulture);
+			DelayTime = float.Parse(columns[2], CultureInfo.InvariantCulture);
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

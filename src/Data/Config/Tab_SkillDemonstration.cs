@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -35,9 +36,9 @@ namespace Shark
 			SkillList.Add(columns[7]);
 			SkillList.Add(columns[8]);
 			CharModelId = int.Parse(columns[9]);
-			PosX = float.Parse(columns[10]);
-			PosY = float.Parse(columns[11]);
-			PosZ = float.Parse(columns[12]);
+			PosX = float.Parse(columns[10], CultureInfo.InvariantCulture);
+			PosY = float.Parse(columns[11], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(columns[12], CultureInfo.InvariantCulture);
 			mIsInit = true;
 		}
 		
@@ -58,9 +59,9 @@ namespace Shark
 			SkillList.Add(columns[7]);
 			SkillList.Add(columns[8]);
 			CharModelId = int.Parse(columns[9]);
-			PosX = float.Parse(columns[10]);
-			PosY = float.Parse(columns[11]);
-			PosZ = float.Parse(columns[12]);
+			PosX = float.Parse(columns[10], CultureInfo.InvariantCulture);
+			PosY = float.Parse(columns[11], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(columns[12], CultureInfo.InvariantCulture);
 			mIsInit = true;
 			dataRow = string.Empty;
 		}

@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_Sounds : IDataUnit
@@ -29,13 +30,13 @@ namespace Shark
 			string[] columns = dataRow.Split('\t');
 			Id = int.Parse(columns[0]);
 			FullPathName = columns[1];
-			PanLevel = float.Parse(columns[2]);
-			Volume = float.Parse(columns[3]);
-			MinDistance = float.Parse(columns[4]);
+			PanLevel = float.Parse(columns[2], CultureInfo.InvariantCulture);
+			Volume = float.Parse(columns[3], CultureInfo.InvariantCulture);
+			MinDistance = float.Parse(columns[4], CultureInfo.InvariantCulture);
 			IsLoop = columns[5].ToUpper().Equals("TRUE") ? true : false;
-			Delay = float.Parse(columns[6]);
-			FadeInTime = float.Parse(columns[7]);
-			FadeOutTime = float.Parse(columns[8]);
+			Delay = float.Parse(columns[6], CultureInfo.InvariantCulture);
+			FadeInTime = float.Parse(columns[7], CultureInfo.InvariantCulture);
+			FadeOutTime = float.Parse(columns[8], CultureInfo.InvariantCulture);
 			NextSoundId = int.Parse(columns[9]);
 			WaitTime = int.Parse(columns[10]);
 			IsSceneBGM = columns[11].ToUpper().Equals("TRUE") ? true : false;
@@ -51,13 +52,13 @@ namespace Shark
 		{
 			string[] columns = dataRow.Split('\t');
 			FullPathName = columns[1];
-			PanLevel = float.Parse(columns[2]);
-			Volume = float.Parse(columns[3]);
-			MinDistance = float.Parse(columns[4]);
+			PanLevel = float.Parse(columns[2], CultureInfo.InvariantCulture);
+			Volume = float.Parse(columns[3], CultureInfo.InvariantCulture);
+			MinDistance = float.Parse(columns[4], CultureInfo.InvariantCulture);
 			IsLoop = columns[5].ToUpper().Equals("TRUE") ? true : false;
-			Delay = float.Parse(columns[6]);
-			FadeInTime = float.Parse(columns[7]);
-			FadeOutTime = float.Parse(columns[8]);
+			Delay = float.Parse(columns[6], CultureInfo.InvariantCulture);
+			FadeInTime = float.Parse(columns[7], CultureInfo.InvariantCulture);
+			FadeOutTime = float.Parse(columns[8], CultureInfo.InvariantCulture);
 			NextSoundId = int.Parse(columns[9]);
 			WaitTime = int.Parse(columns[10]);
 			IsSceneBGM = columns[11].ToUpper().Equals("TRUE") ? true : false;

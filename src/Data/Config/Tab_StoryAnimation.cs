@@ -1,3 +1,4 @@
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_StoryAnimation : IDataUnit
@@ -24,7 +25,7 @@ namespace Shark
 			string[] columns = dataRow.Split('\t');
 			Id = int.Parse(columns[0]);
 			IsCanSkip = columns[1].ToUpper().Equals("TRUE") ? true : false;
-			Delay = float.Parse(columns[2]);
+			Delay = float.Parse(columns[2], CultureInfo.InvariantCulture);
 			IsReplay = columns[3].ToUpper().Equals("TRUE") ? true : false;
 			IsOccupationDiff = columns[4].ToUpper().Equals("TRUE") ? true : false;
 			IsEndBlood = columns[5].ToUpper().Equals("TRUE") ? true : false;
@@ -41,7 +42,7 @@ namespace Shark
 		{
 			string[] columns = dataRow.Split('\t');
 			IsCanSkip = columns[1].ToUpper().Equals("TRUE") ? true : false;
-			Delay = float.Parse(columns[2]);
+			Delay = float.Parse(columns[2], CultureInfo.InvariantCulture);
 			IsReplay = columns[3].ToUpper().Equals("TRUE") ? true : false;
 			IsOccupationDiff = columns[4].ToUpper().Equals("TRUE") ? true : false;
 			IsEndBlood = columns[5].ToUpper().Equals("TRUE") ? true : false;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -73,7 +74,7 @@ namespace Shark
             this.Name = sArray[3];
             this.PriceSDK = Int32.Parse(sArray[4]);
             this.Price = Int32.Parse(sArray[5]);
-            this.PriceUS = Single.Parse(sArray[6]);
+            this.PriceUS = Single.Parse(sArray[6], CultureInfo.InvariantCulture);
             this.CostTianYu = Int32.Parse(sArray[7]);
             this.PlatformProductId = sArray[8];
             this.AOSProductId = sArray[9];
@@ -145,7 +146,7 @@ namespace Shark
             this.Name = sArray[3];
             this.PriceSDK = Int32.Parse(sArray[4]);
             this.Price = Int32.Parse(sArray[5]);
-            this.PriceUS = Single.Parse(sArray[6]);
+            this.PriceUS = Single.Parse(sArray[6], CultureInfo.InvariantCulture);
             this.CostTianYu = Int32.Parse(sArray[7]);
             this.PlatformProductId = sArray[8];
             this.AOSProductId = sArray[9];

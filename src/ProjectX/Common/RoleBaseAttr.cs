@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -96,7 +97,7 @@ namespace Shark
             this.IsThrough = ((sArray[32].ToUpper().Equals("TRUE")) ? 1 : 0) != 0;
             this.IsXiuXian = ((sArray[33].ToUpper().Equals("TRUE")) ? 1 : 0) != 0;
             this.IsStatistics = Int32.Parse(sArray[34]);
-            this.LogicRadius = Single.Parse(sArray[35]);
+            this.LogicRadius = Single.Parse(sArray[35], CultureInfo.InvariantCulture);
             this.WorldBossType = Int32.Parse(sArray[36]);
             this.ScriptsId = Int32.Parse(sArray[37]);
             this.ScenePoint = Int32.Parse(sArray[38]);
@@ -156,7 +157,7 @@ namespace Shark
             this.IsThrough = ((sArray[32].ToUpper().Equals("TRUE")) ? 1 : 0) != 0;
             this.IsXiuXian = ((sArray[33].ToUpper().Equals("TRUE")) ? 1 : 0) != 0;
             this.IsStatistics = Int32.Parse(sArray[34]);
-            this.LogicRadius = Single.Parse(sArray[35]);
+            this.LogicRadius = Single.Parse(sArray[35], CultureInfo.InvariantCulture);
             this.WorldBossType = Int32.Parse(sArray[36]);
             this.ScriptsId = Int32.Parse(sArray[37]);
             this.ScenePoint = Int32.Parse(sArray[38]);

@@ -1,6 +1,7 @@
 using Shark;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark {
     public class Tab_SceneClass : IDataUnit {
@@ -120,12 +121,12 @@ namespace Shark {
                 this.ReliveType_List.Add(int.Parse(lines[15]));
                 this.ReliveType_List.Add(int.Parse(lines[16]));
                 this.ReliveType_List.Add(int.Parse(lines[17]));
-                this.Entry_x = float.Parse(lines[18]);
-                this.Entry_z = float.Parse(lines[19]);
-                this.Entry_y = float.Parse(lines[20]);
-                this.Entry_Rotation = float.Parse(lines[21]);
-                this.Safe_x = float.Parse(lines[22]);
-                this.Safe_z = float.Parse(lines[23]);
+                this.Entry_x = float.Parse(lines[18], CultureInfo.InvariantCulture);
+                this.Entry_z = float.Parse(lines[19], CultureInfo.InvariantCulture);
+                this.Entry_y = float.Parse(lines[20], CultureInfo.InvariantCulture);
+                this.Entry_Rotation = float.Parse(lines[21], CultureInfo.InvariantCulture);
+                this.Safe_x = float.Parse(lines[22], CultureInfo.InvariantCulture);
+                this.Safe_z = float.Parse(lines[23], CultureInfo.InvariantCulture);
                 this.DeadPunishRule = int.Parse(lines[24]);
                 this.CopySceneID = int.Parse(lines[25]);
                 this.PlayersMaxA = int.Parse(lines[26]);
@@ -155,8 +156,8 @@ namespace Shark {
                 this.CanTeamShip = Convert.ToBoolean(lines[50].ToUpper().Equals("TRUE") ? 1 : 0);
                 this.RecoverCamera = Convert.ToBoolean(lines[51].ToUpper().Equals("TRUE") ? 1 : 0);
                 this.ExitTextID = int.Parse(lines[52]);
-                this.ShadowRotateX = float.Parse(lines[53]);
-                this.ShadowRotateY = float.Parse(lines[54]);
+                this.ShadowRotateX = float.Parse(lines[53], CultureInfo.InvariantCulture);
+                this.ShadowRotateY = float.Parse(lines[54], CultureInfo.InvariantCulture);
                 this.LevelRange = lines[55];
                 this.CanUseMedicine = Convert.ToBoolean(lines[56].ToUpper().Equals("TRUE") ? 1 : 0);
                 this.FlyPathMin = int.Parse(lines[57]);
@@ -176,7 +177,7 @@ namespace Shark {
                 this.ShowGuildChiefDieTip = Convert.ToBoolean(lines[71].ToUpper().Equals("TRUE") ? 1 : 0);
                 this.AutoReliveTime = int.Parse(lines[72]);
                 this.CostMoneyScene = Convert.ToBoolean(lines[73].ToUpper().Equals("TRUE") ? 1 : 0);
-                this.WaitMoment = float.Parse(lines[74]);
+                this.WaitMoment = float.Parse(lines[74], CultureInfo.InvariantCulture);
                 this.FirstLightMap = lines[75];
                 this.SecondLightMap = lines[76];
                 this.FogColorNoon = int.Parse(lines[77]);
@@ -220,12 +221,12 @@ namespace Shark {
             this.ReliveType_List.Add(int.Parse(lines[15]));
             this.ReliveType_List.Add(int.Parse(lines[16]));
             this.ReliveType_List.Add(int.Parse(lines[17]));
-            this.Entry_x = float.Parse(lines[18]);
-            this.Entry_z = float.Parse(lines[19]);
-            this.Entry_y = float.Parse(lines[20]);
-            this.Entry_Rotation = float.Parse(lines[21]);
-            this.Safe_x = float.Parse(lines[22]);
-            this.Safe_z = float.Parse(lines[23]);
+            this.Entry_x = float.Parse(lines[18], CultureInfo.InvariantCulture);
+            this.Entry_z = float.Parse(lines[19], CultureInfo.InvariantCulture);
+            this.Entry_y = float.Parse(lines[20], CultureInfo.InvariantCulture);
+            this.Entry_Rotation = float.Parse(lines[21], CultureInfo.InvariantCulture);
+            this.Safe_x = float.Parse(lines[22], CultureInfo.InvariantCulture);
+            this.Safe_z = float.Parse(lines[23], CultureInfo.InvariantCulture);
             this.DeadPunishRule = int.Parse(lines[24]);
             this.CopySceneID = int.Parse(lines[25]);
             this.PlayersMaxA = int.Parse(lines[26]);
@@ -255,8 +256,8 @@ namespace Shark {
             this.CanTeamShip = Convert.ToBoolean(lines[50].ToUpper().Equals("TRUE") ? 1 : 0);
             this.RecoverCamera = Convert.ToBoolean(lines[51].ToUpper().Equals("TRUE") ? 1 : 0);
             this.ExitTextID = int.Parse(lines[52]);
-            this.ShadowRotateX = float.Parse(lines[53]);
-            this.ShadowRotateY = float.Parse(lines[54]);
+            this.ShadowRotateX = float.Parse(lines[53], CultureInfo.InvariantCulture);
+            this.ShadowRotateY = float.Parse(lines[54], CultureInfo.InvariantCulture);
             this.LevelRange = lines[55];
             this.CanUseMedicine = Convert.ToBoolean(lines[56].ToUpper().Equals("TRUE") ? 1 : 0);
             this.FlyPathMin = int.Parse(lines[57]);
@@ -276,7 +277,7 @@ namespace Shark {
             this.ShowGuildChiefDieTip = Convert.ToBoolean(lines[71].ToUpper().Equals("TRUE") ? 1 : 0);
             this.AutoReliveTime = int.Parse(lines[72]);
             this.CostMoneyScene = Convert.ToBoolean(lines[73].ToUpper().Equals("TRUE") ? 1 : 0);
-            this.WaitMoment = float.Parse(lines[74]);
+            this.WaitMoment = float.Parse(lines[74], CultureInfo.InvariantCulture);
             this.FirstLightMap = lines[75];
             this.SecondLightMap = lines[76];
             this.FogColorNoon = int.Parse(lines[77]);

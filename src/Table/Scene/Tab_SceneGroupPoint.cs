@@ -1,5 +1,6 @@
 using Shark;
 using System;
+using System.Globalization;
 
 
 namespace Shark {
@@ -24,9 +25,9 @@ namespace Shark {
                 this.Name = lines[1];
                 this.SceneID = int.Parse(lines[2]);
                 this.GroupPointID = int.Parse(lines[3]);
-                this.PosX = float.Parse(lines[4]);
-                this.PosZ = float.Parse(lines[5]);
-                this.FaceDirection = float.Parse(lines[6]);
+                this.PosX = float.Parse(lines[4], CultureInfo.InvariantCulture);
+                this.PosZ = float.Parse(lines[5], CultureInfo.InvariantCulture);
+                this.FaceDirection = float.Parse(lines[6], CultureInfo.InvariantCulture);
                 this.mIsInit = true;
             }
         }
@@ -40,9 +41,9 @@ namespace Shark {
             this.Name = lines[1];
             this.SceneID = int.Parse(lines[2]);
             this.GroupPointID = int.Parse(lines[3]);
-            this.PosX = float.Parse(lines[4]);
-            this.PosZ = float.Parse(lines[5]);
-            this.FaceDirection = float.Parse(lines[6]);
+            this.PosX = float.Parse(lines[4], CultureInfo.InvariantCulture);
+            this.PosZ = float.Parse(lines[5], CultureInfo.InvariantCulture);
+            this.FaceDirection = float.Parse(lines[6], CultureInfo.InvariantCulture);
             this.mIsInit = true;
             this.dataRow = string.Empty;
         }

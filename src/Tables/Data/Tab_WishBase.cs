@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
+using System.Globalization;
 
 namespace Shark
 {
@@ -61,7 +62,7 @@ namespace Shark
                 this.ConsumMoneyList.Add(int.Parse(field[10]));
                 this.AwardMoney = int.Parse(field[11]);
                 this.GratisCount = int.Parse(field[12]);
-                this.Addition = float.Parse(field[13]);
+                this.Addition = float.Parse(field[13], CultureInfo.InvariantCulture);
                 this.AdditionCount = int.Parse(field[14]);
 
                 mIsInit = true;
@@ -89,7 +90,7 @@ namespace Shark
             this.ConsumMoneyList.Add(int.Parse(field[10]));
             this.AwardMoney = int.Parse(field[11]);
             this.GratisCount = int.Parse(field[12]);
-            this.Addition = float.Parse(field[13]);
+            this.Addition = float.Parse(field[13], CultureInfo.InvariantCulture);
             this.AdditionCount = int.Parse(field[14]);
 
             mIsInit = true;

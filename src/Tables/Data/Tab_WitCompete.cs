@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
+using System.Globalization;
 
 namespace Shark
 {
@@ -56,7 +57,7 @@ namespace Shark
                 this.AnswerList.Add(int.Parse(field[5]));
                 this.CorrectANswer = int.Parse(field[6]);
                 this.Money = int.Parse(field[7]);
-                this.Coefficient = float.Parse(field[8]);
+                this.Coefficient = float.Parse(field[8], CultureInfo.InvariantCulture);
 
                 mIsInit = true;
             }
@@ -78,7 +79,7 @@ namespace Shark
             this.AnswerList.Add(int.Parse(field[5]));
             this.CorrectANswer = int.Parse(field[6]);
             this.Money = int.Parse(field[7]);
-            this.Coefficient = float.Parse(field[8]);
+            this.Coefficient = float.Parse(field[8], CultureInfo.InvariantCulture);
 
             mIsInit = true;
             dataRow = string.Empty;

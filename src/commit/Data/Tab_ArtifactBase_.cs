@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using System.Globalization;
 
 namespace Shark
 {
@@ -72,9 +73,9 @@ namespace Shark
             this.LevelLimit = int.Parse(items[16]);
             this.AttributeLessId = int.Parse(items[17]);
             this.SceneGroupPointId = int.Parse(items[18]);
-            this.Scale = float.Parse(items[19]);
-            this.RotateY = float.Parse(items[20]);
-            this.OffsetY = float.Parse(items[21]);
+            this.Scale = float.Parse(items[19], CultureInfo.InvariantCulture);
+            this.RotateY = float.Parse(items[20], CultureInfo.InvariantCulture);
+            this.OffsetY = float.Parse(items[21], CultureInfo.InvariantCulture);
             this.SystemBroadCastId = int.Parse(items[22]);
             LevelAddPassiveSkillList.Add(int.Parse(items[23]));
             LevelConditionList.Add(int.Parse(items[24]));
@@ -123,9 +124,9 @@ namespace Shark
             this.LevelLimit = int.Parse(items[16]);
             this.AttributeLessId = int.Parse(items[17]);
             this.SceneGroupPointId = int.Parse(items[18]);
-            this.Scale = float.Parse(items[19]);
-            this.RotateY = float.Parse(items[20]);
-            this.OffsetY = float.Parse(items[21]);
+            this.Scale = float.Parse(items[19], CultureInfo.InvariantCulture);
+            this.RotateY = float.Parse(items[20], CultureInfo.InvariantCulture);
+            this.OffsetY = float.Parse(items[21], CultureInfo.InvariantCulture);
             this.SystemBroadCastId = int.Parse(items[22]);
             LevelAddPassiveSkillList.Add(int.Parse(items[23]));
             LevelConditionList.Add(int.Parse(items[24]));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -30,7 +31,7 @@ namespace Shark
                 Level = int.Parse(tmpstr[0]);
                 TimeLinit = int.Parse(tmpstr[1]);
                 KnifeNum = int.Parse(tmpstr[2]);
-                KnifeFlyTime = float.Parse(tmpstr[3]);
+                KnifeFlyTime = float.Parse(tmpstr[3], CultureInfo.InvariantCulture);
                 BombAniNameList.Add(tmpstr[4]);
                 BombAniNameList.Add(tmpstr[5]);
                 BombAniNameList.Add(tmpstr[6]);
@@ -57,7 +58,7 @@ namespace Shark
             string[] tmpstr = dataRow.Split('\t');
             TimeLinit = int.Parse(tmpstr[1]);
             KnifeNum = int.Parse(tmpstr[2]);
-            KnifeFlyTime = float.Parse(tmpstr[3]);
+            KnifeFlyTime = float.Parse(tmpstr[3], CultureInfo.InvariantCulture);
             BombAniNameList.Add(tmpstr[4]);
             BombAniNameList.Add(tmpstr[5]);
             BombAniNameList.Add(tmpstr[6]);

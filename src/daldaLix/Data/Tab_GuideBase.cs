@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -59,7 +60,7 @@ namespace Shark
                 Id = int.Parse(tmpstr[0]);
                 NextID = int.Parse(tmpstr[1]);
                 UIName = tmpstr[2];
-                BgAlpha = float.Parse(tmpstr[3]);
+                BgAlpha = float.Parse(tmpstr[3], CultureInfo.InvariantCulture);
                 IsShowArrow = int.Parse(tmpstr[4]);
                 ArrowPosX = int.Parse(tmpstr[5]);
                 ArrowPosY = int.Parse(tmpstr[6]);
@@ -93,7 +94,7 @@ namespace Shark
                 ShowMask = (tmpstr[34].ToUpper().Equals("TRUE")) ? true : false;
                 MaskPlayTween = (tmpstr[35].ToUpper().Equals("TRUE")) ? true : false;
                 MaskMaxScale = int.Parse(tmpstr[36]);
-                MaskChangeTime = float.Parse(tmpstr[37]);
+                MaskChangeTime = float.Parse(tmpstr[37], CultureInfo.InvariantCulture);
                 ShowClickMask = (tmpstr[38].ToUpper().Equals("TRUE")) ? true : false;
                 mIsInit = true;
             }
@@ -109,7 +110,7 @@ namespace Shark
             string[] tmpstr = dataRow.Split('\t');
             NextID = int.Parse(tmpstr[1]);
             UIName = tmpstr[2];
-            BgAlpha = float.Parse(tmpstr[3]);
+            BgAlpha = float.Parse(tmpstr[3], CultureInfo.InvariantCulture);
             IsShowArrow = int.Parse(tmpstr[4]);
             ArrowPosX = int.Parse(tmpstr[5]);
             ArrowPosY = int.Parse(tmpstr[6]);
@@ -143,7 +144,7 @@ namespace Shark
             ShowMask = (tmpstr[34].ToUpper().Equals("TRUE")) ? true : false;
             MaskPlayTween = (tmpstr[35].ToUpper().Equals("TRUE")) ? true : false;
             MaskMaxScale = int.Parse(tmpstr[36]);
-            MaskChangeTime = float.Parse(tmpstr[37]);
+            MaskChangeTime = float.Parse(tmpstr[37], CultureInfo.InvariantCulture);
             ShowClickMask = (tmpstr[38].ToUpper().Equals("TRUE")) ? true : false;
             mIsInit = true;
             dataRow = string.Empty;

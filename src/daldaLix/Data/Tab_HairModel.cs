@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -28,7 +29,7 @@ namespace Shark
                 Id = int.Parse(tmpstr[0]);
                 Name = tmpstr[1];
                 ResPath = tmpstr[2];
-                Scale = float.Parse(tmpstr[3]);
+                Scale = float.Parse(tmpstr[3], CultureInfo.InvariantCulture);
                 ModelType = int.Parse(tmpstr[4]);
                 DeyColorList.Add(int.Parse(tmpstr[5]));
                 DeyColorList.Add(int.Parse(tmpstr[6]));
@@ -50,7 +51,7 @@ namespace Shark
             string[] tmpstr = dataRow.Split('\t');
             Name = tmpstr[1];
             ResPath = tmpstr[2];
-            Scale = float.Parse(tmpstr[3]);
+            Scale = float.Parse(tmpstr[3], CultureInfo.InvariantCulture);
             ModelType = int.Parse(tmpstr[4]);
             DeyColorList.Add(int.Parse(tmpstr[5]));
             DeyColorList.Add(int.Parse(tmpstr[6]));

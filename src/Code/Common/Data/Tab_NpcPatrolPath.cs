@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_NpcPatrolPath : IDataUnit
@@ -21,8 +22,8 @@ namespace Shark
 			{
 				string[] data = dataRow.Split('\t');
 				Id = int.Parse(data[0]);
-				PosX = float.Parse(data[1]);
-				PosZ = float.Parse(data[2]);
+				PosX = float.Parse(data[1], CultureInfo.InvariantCulture);
+				PosZ = float.Parse(data[2], CultureInfo.InvariantCulture);
 				WaitTime = int.Parse(data[3]);
 				PaoPao = int.Parse(data[4]);
 				NextId = int.Parse(data[5]);
@@ -39,8 +40,8 @@ namespace Shark
 		private void Init()
 		{
 			string[] data = dataRow.Split('\t');
-			PosX = float.Parse(data[1]);
-			PosZ = float.Parse(data[2]);
+			PosX = float.Parse(data[1], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(data[2], CultureInfo.InvariantCulture);
 			WaitTime = int.Parse(data[3]);
 			PaoPao = int.Parse(data[4]);
 			NextId = int.Parse(data[5]);

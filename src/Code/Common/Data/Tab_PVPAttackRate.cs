@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_PVPAttackRate : IDataUnit
@@ -21,7 +22,7 @@ namespace Shark
 				ID = int.Parse(data[0]);
 				MinAttack = long.Parse(data[1]);
 				MaxAttack = long.Parse(data[2]);
-				PVPAttackRate = float.Parse(data[3]);
+				PVPAttackRate = float.Parse(data[3], CultureInfo.InvariantCulture);
 
 				mIsInit = true;
 			}
@@ -37,7 +38,7 @@ namespace Shark
 			string[] data = dataRow.Split('\t');
 			MinAttack = long.Parse(data[1]);
 			MaxAttack = long.Parse(data[2]);
-			PVPAttackRate = float.Parse(data[3]);
+			PVPAttackRate = float.Parse(data[3], CultureInfo.InvariantCulture);
 
 			mIsInit = true;
 			dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_PowerSuppression : IDataUnit
@@ -20,8 +21,8 @@ namespace Shark
 				string[] data = dataRow.Split('\t');
 				Id = int.Parse(data[0]);
 				FightRate = int.Parse(data[1]);
-				DamageMin = float.Parse(data[2]);
-				DamageMax = float.Parse(data[3]);
+				DamageMin = float.Parse(data[2], CultureInfo.InvariantCulture);
+				DamageMax = float.Parse(data[3], CultureInfo.InvariantCulture);
 
 				mIsInit = true;
 			}
@@ -36,8 +37,8 @@ namespace Shark
 		{
 			string[] data = dataRow.Split('\t');
 			FightRate = int.Parse(data[1]);
-			DamageMin = float.Parse(data[2]);
-			DamageMax = float.Parse(data[3]);
+			DamageMin = float.Parse(data[2], CultureInfo.InvariantCulture);
+			DamageMax = float.Parse(data[3], CultureInfo.InvariantCulture);
 
 			mIsInit = true;
 			dataRow = string.Empty;

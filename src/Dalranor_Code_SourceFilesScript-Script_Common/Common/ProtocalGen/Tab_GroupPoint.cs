@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -295,9 +296,9 @@ namespace Shark
                 LimitDict = int.Parse(arrayDataRow[35]);
                 ProgressBase = int.Parse(arrayDataRow[36]);
                 DelDict = int.Parse(arrayDataRow[37]);
-                Height = float.Parse(arrayDataRow[38]);
+                Height = float.Parse(arrayDataRow[38], CultureInfo.InvariantCulture);
                 PStrId = int.Parse(arrayDataRow[39]);
-                PLifeTime = float.Parse(arrayDataRow[40]);
+                PLifeTime = float.Parse(arrayDataRow[40], CultureInfo.InvariantCulture);
                 PShowInChat = arrayDataRow[41].ToUpper().Equals("TRUE") ? true : false;
                 IsShowNameBoard = arrayDataRow[42].ToUpper().Equals("TRUE") ? true : false;
                 PlayerInBloodEffect = int.Parse(arrayDataRow[43]);
@@ -305,7 +306,7 @@ namespace Shark
                 AchieveEffect = arrayDataRow[45].ToUpper().Equals("TRUE") ? true : false;
                 MissionId = int.Parse(arrayDataRow[46]);
                 ModelEffectId = int.Parse(arrayDataRow[47]);
-                StopRange = float.Parse(arrayDataRow[48]);
+                StopRange = float.Parse(arrayDataRow[48], CultureInfo.InvariantCulture);
                 SoundId = int.Parse(arrayDataRow[49]);
 				mIsInit = true;
             }
@@ -357,9 +358,9 @@ namespace Shark
             LimitDict = int.Parse(arrayDataRow[35]);
             ProgressBase = int.Parse(arrayDataRow[36]);
             DelDict = int.Parse(arrayDataRow[37]);
-            Height = float.Parse(arrayDataRow[38]);
+            Height = float.Parse(arrayDataRow[38], CultureInfo.InvariantCulture);
             PStrId = int.Parse(arrayDataRow[39]);
-            PLifeTime = float.Parse(arrayDataRow[40]);
+            PLifeTime = float.Parse(arrayDataRow[40], CultureInfo.InvariantCulture);
             PShowInChat = arrayDataRow[41].ToUpper().Equals("TRUE") ? true : false;
             IsShowNameBoard = arrayDataRow[42].ToUpper().Equals("TRUE") ? true : false;
             PlayerInBloodEffect = int.Parse(arrayDataRow[43]);
@@ -367,7 +368,7 @@ namespace Shark
             AchieveEffect = arrayDataRow[45].ToUpper().Equals("TRUE") ? true : false;
             MissionId = int.Parse(arrayDataRow[46]);
             ModelEffectId = int.Parse(arrayDataRow[47]);
-            StopRange = float.Parse(arrayDataRow[48]);
+            StopRange = float.Parse(arrayDataRow[48], CultureInfo.InvariantCulture);
             SoundId = int.Parse(arrayDataRow[49]);
 			mIsInit = true;
             this.dataRow = string.Empty;

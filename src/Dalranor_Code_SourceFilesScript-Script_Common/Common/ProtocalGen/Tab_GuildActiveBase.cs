@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -90,10 +91,10 @@ namespace Shark
                 UnlockType = arrayDataRow[5];
                 OpenType = arrayDataRow[6];
                 TargetType = int.Parse(arrayDataRow[7]);
-				TargetParamList.Add(float.Parse(arrayDataRow[8]));
-                TargetParamList.Add(float.Parse(arrayDataRow[9]));
-                TargetParamList.Add(float.Parse(arrayDataRow[10]));
-                TargetParamList.Add(float.Parse(arrayDataRow[11]));
+				TargetParamList.Add(float.Parse(arrayDataRow[8], CultureInfo.InvariantCulture));
+                TargetParamList.Add(float.Parse(arrayDataRow[9], CultureInfo.InvariantCulture));
+                TargetParamList.Add(float.Parse(arrayDataRow[10], CultureInfo.InvariantCulture));
+                TargetParamList.Add(float.Parse(arrayDataRow[11], CultureInfo.InvariantCulture));
                 ActivityID = int.Parse(arrayDataRow[12]);
 				mIsInit = true;
             }
@@ -115,10 +116,10 @@ namespace Shark
             UnlockType = arrayDataRow[5];
             OpenType = arrayDataRow[6];
             TargetType = int.Parse(arrayDataRow[7]);
-            TargetParamList.Add(float.Parse(arrayDataRow[8]));
-            TargetParamList.Add(float.Parse(arrayDataRow[9]));
-            TargetParamList.Add(float.Parse(arrayDataRow[10]));
-            TargetParamList.Add(float.Parse(arrayDataRow[11]));
+            TargetParamList.Add(float.Parse(arrayDataRow[8], CultureInfo.InvariantCulture));
+            TargetParamList.Add(float.Parse(arrayDataRow[9], CultureInfo.InvariantCulture));
+            TargetParamList.Add(float.Parse(arrayDataRow[10], CultureInfo.InvariantCulture));
+            TargetParamList.Add(float.Parse(arrayDataRow[11], CultureInfo.InvariantCulture));
             ActivityID = int.Parse(arrayDataRow[12]);
 			mIsInit = true;
             this.dataRow = string.Empty;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -87,9 +88,9 @@ namespace Shark
                 RoleBaseIDList.Add(int.Parse(arrayDataRow[7]));
                 RoleBaseIDList.Add(int.Parse(arrayDataRow[8]));
                 RoleBaseIDList.Add(int.Parse(arrayDataRow[9]));
-                PosX = float.Parse(arrayDataRow[10]);
-                PosZ = float.Parse(arrayDataRow[11]);
-                FaceDirection = float.Parse(arrayDataRow[12]);
+                PosX = float.Parse(arrayDataRow[10], CultureInfo.InvariantCulture);
+                PosZ = float.Parse(arrayDataRow[11], CultureInfo.InvariantCulture);
+                FaceDirection = float.Parse(arrayDataRow[12], CultureInfo.InvariantCulture);
 				ShowItemIDList.Add(int.Parse(arrayDataRow[13]));
                 ShowItemIDList.Add(int.Parse(arrayDataRow[14]));
                 ShowItemIDList.Add(int.Parse(arrayDataRow[15]));
@@ -144,9 +145,9 @@ namespace Shark
             RoleBaseIDList.Add(int.Parse(arrayDataRow[7]));
             RoleBaseIDList.Add(int.Parse(arrayDataRow[8]));
             RoleBaseIDList.Add(int.Parse(arrayDataRow[9]));
-            PosX = float.Parse(arrayDataRow[10]);
-            PosZ = float.Parse(arrayDataRow[11]);
-            FaceDirection = float.Parse(arrayDataRow[12]);
+            PosX = float.Parse(arrayDataRow[10], CultureInfo.InvariantCulture);
+            PosZ = float.Parse(arrayDataRow[11], CultureInfo.InvariantCulture);
+            FaceDirection = float.Parse(arrayDataRow[12], CultureInfo.InvariantCulture);
             ShowItemIDList.Add(int.Parse(arrayDataRow[13]));
             ShowItemIDList.Add(int.Parse(arrayDataRow[14]));
             ShowItemIDList.Add(int.Parse(arrayDataRow[15]));

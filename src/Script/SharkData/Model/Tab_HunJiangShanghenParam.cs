@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -26,12 +27,12 @@ namespace Shark
 				this.Id = int.Parse(array[0]);
 				this.ShangZhenID = int.Parse(array[1]);
 				this.HunJIangID = int.Parse(array[2]);
-				this.PosX = float.Parse(array[3]);
-				this.PosY = float.Parse(array[4]);
-				this.PosZ = float.Parse(array[5]);
-				this.ScaleX = float.Parse(array[6]);
-				this.ScaleY = float.Parse(array[7]);
-				this.ScaleZ = float.Parse(array[8]);
+				this.PosX = float.Parse(array[3], CultureInfo.InvariantCulture);
+				this.PosY = float.Parse(array[4], CultureInfo.InvariantCulture);
+				this.PosZ = float.Parse(array[5], CultureInfo.InvariantCulture);
+				this.ScaleX = float.Parse(array[6], CultureInfo.InvariantCulture);
+				this.ScaleY = float.Parse(array[7], CultureInfo.InvariantCulture);
+				this.ScaleZ = float.Parse(array[8], CultureInfo.InvariantCulture);
 				this.mIsInit = true;
 			}
 		}
@@ -44,12 +45,12 @@ namespace Shark
 			string[] array = this.dataRow.Split(new char[]{ '\t' });
 			this.ShangZhenID = int.Parse(array[1]);
 			this.HunJIangID = int.Parse(array[2]);
-			this.PosX = float.Parse(array[3]);
-			this.PosY = float.Parse(array[4]);
-			this.PosZ = float.Parse(array[5]);
-			this.ScaleX = float.Parse(array[6]);
-			this.ScaleY = float.Parse(array[7]);
-			this.ScaleZ = float.Parse(array[8]);
+			this.PosX = float.Parse(array[3], CultureInfo.InvariantCulture);
+			this.PosY = float.Parse(array[4], CultureInfo.InvariantCulture);
+			this.PosZ = float.Parse(array[5], CultureInfo.InvariantCulture);
+			this.ScaleX = float.Parse(array[6], CultureInfo.InvariantCulture);
+			this.ScaleY = float.Parse(array[7], CultureInfo.InvariantCulture);
+			this.ScaleZ = float.Parse(array[8], CultureInfo.InvariantCulture);
 			this.mIsInit = true;
 			this.dataRow = string.Empty;
 		}

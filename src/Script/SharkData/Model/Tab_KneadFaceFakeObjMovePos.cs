@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -28,18 +29,18 @@ namespace Shark
 			{
 				string[] array = dataRow.Split(new char[]{ '\t' });
 				this.Id = int.Parse(array[0]);
-				this.NearPosX = float.Parse(array[1]);
-				this.NearPosY = float.Parse(array[2]);
-				this.NearPosZ = float.Parse(array[3]);
-				this.NearRotateX = float.Parse(array[4]);
-				this.NearRotateY = float.Parse(array[5]);
-				this.NearRotateZ = float.Parse(array[6]);
-				this.FarPosX = float.Parse(array[7]);
-				this.FarPosY = float.Parse(array[8]);
-				this.FarPosZ = float.Parse(array[9]);
-				this.FarRotateX = float.Parse(array[10]);
-				this.FarRotateY = float.Parse(array[11]);
-				this.FarRotateZ = float.Parse(array[12]);
+				this.NearPosX = float.Parse(array[1], CultureInfo.InvariantCulture);
+				this.NearPosY = float.Parse(array[2], CultureInfo.InvariantCulture);
+				this.NearPosZ = float.Parse(array[3], CultureInfo.InvariantCulture);
+				this.NearRotateX = float.Parse(array[4], CultureInfo.InvariantCulture);
+				this.NearRotateY = float.Parse(array[5], CultureInfo.InvariantCulture);
+				this.NearRotateZ = float.Parse(array[6], CultureInfo.InvariantCulture);
+				this.FarPosX = float.Parse(array[7], CultureInfo.InvariantCulture);
+				this.FarPosY = float.Parse(array[8], CultureInfo.InvariantCulture);
+				this.FarPosZ = float.Parse(array[9], CultureInfo.InvariantCulture);
+				this.FarRotateX = float.Parse(array[10], CultureInfo.InvariantCulture);
+				this.FarRotateY = float.Parse(array[11], CultureInfo.InvariantCulture);
+				this.FarRotateZ = float.Parse(array[12], CultureInfo.InvariantCulture);
 				this.mIsInit = true;
 			}
 		}
@@ -50,18 +51,18 @@ namespace Shark
 		private void Init()
 		{
 			string[] array = this.dataRow.Split(new char[]{ '\t' });
-			this.NearPosX = float.Parse(array[1]);
-			this.NearPosY = float.Parse(array[2]);
-			this.NearPosZ = float.Parse(array[3]);
-			this.NearRotateX = float.Parse(array[4]);
-			this.NearRotateY = float.Parse(array[5]);
-			this.NearRotateZ = float.Parse(array[6]);
-			this.FarPosX = float.Parse(array[7]);
-			this.FarPosY = float.Parse(array[8]);
-			this.FarPosZ = float.Parse(array[9]);
-			this.FarRotateX = float.Parse(array[10]);
-			this.FarRotateY = float.Parse(array[11]);
-			this.FarRotateZ = float.Parse(array[12]);
+			this.NearPosX = float.Parse(array[1], CultureInfo.InvariantCulture);
+			this.NearPosY = float.Parse(array[2], CultureInfo.InvariantCulture);
+			this.NearPosZ = float.Parse(array[3], CultureInfo.InvariantCulture);
+			this.NearRotateX = float.Parse(array[4], CultureInfo.InvariantCulture);
+			this.NearRotateY = float.Parse(array[5], CultureInfo.InvariantCulture);
+			this.NearRotateZ = float.Parse(array[6], CultureInfo.InvariantCulture);
+			this.FarPosX = float.Parse(array[7], CultureInfo.InvariantCulture);
+			this.FarPosY = float.Parse(array[8], CultureInfo.InvariantCulture);
+			this.FarPosZ = float.Parse(array[9], CultureInfo.InvariantCulture);
+			this.FarRotateX = float.Parse(array[10], CultureInfo.InvariantCulture);
+			this.FarRotateY = float.Parse(array[11], CultureInfo.InvariantCulture);
+			this.FarRotateZ = float.Parse(array[12], CultureInfo.InvariantCulture);
 			this.mIsInit = true;
 			this.dataRow = string.Empty;
 		}

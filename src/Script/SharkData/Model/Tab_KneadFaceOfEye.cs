@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -30,14 +31,14 @@ namespace Shark
 				this.Id = int.Parse(array[0]);
 				this.MenPai = int.Parse(array[1]);
 				this.Sex = int.Parse(array[2]);
-				this.EyeOffX = float.Parse(array[3]);
-				this.EyeOffY = float.Parse(array[4]);
-				this.EyeScaleX = float.Parse(array[5]);
-				this.EyeScaleY = float.Parse(array[6]);
-				this.EyeXLimitMin = float.Parse(array[7]);
-				this.EyeXLimitMax = float.Parse(array[8]);
-				this.EyeYLimitMin = float.Parse(array[9]);
-				this.EyeYLimitMax = float.Parse(array[10]);
+				this.EyeOffX = float.Parse(array[3], CultureInfo.InvariantCulture);
+				this.EyeOffY = float.Parse(array[4], CultureInfo.InvariantCulture);
+				this.EyeScaleX = float.Parse(array[5], CultureInfo.InvariantCulture);
+				this.EyeScaleY = float.Parse(array[6], CultureInfo.InvariantCulture);
+				this.EyeXLimitMin = float.Parse(array[7], CultureInfo.InvariantCulture);
+				this.EyeXLimitMax = float.Parse(array[8], CultureInfo.InvariantCulture);
+				this.EyeYLimitMin = float.Parse(array[9], CultureInfo.InvariantCulture);
+				this.EyeYLimitMax = float.Parse(array[10], CultureInfo.InvariantCulture);
 				this.EyeResPath = array[11];
 				this.EyeIcon = array[12];
 				this.mIsInit = true;
@@ -52,14 +53,14 @@ namespace Shark
 			string[] array = this.dataRow.Split(new char[]{ '\t' });
 			this.MenPai = int.Parse(array[1]);
 			this.Sex = int.Parse(array[2]);
-			this.EyeOffX = float.Parse(array[3]);
-			this.EyeOffY = float.Parse(array[4]);
-			this.EyeScaleX = float.Parse(array[5]);
-			this.EyeScaleY = float.Parse(array[6]);
-			this.EyeXLimitMin = float.Parse(array[7]);
-			this.EyeXLimitMax = float.Parse(array[8]);
-			this.EyeYLimitMin = float.Parse(array[9]);
-			this.EyeYLimitMax = float.Parse(array[10]);
+			this.EyeOffX = float.Parse(array[3], CultureInfo.InvariantCulture);
+			this.EyeOffY = float.Parse(array[4], CultureInfo.InvariantCulture);
+			this.EyeScaleX = float.Parse(array[5], CultureInfo.InvariantCulture);
+			this.EyeScaleY = float.Parse(array[6], CultureInfo.InvariantCulture);
+			this.EyeXLimitMin = float.Parse(array[7], CultureInfo.InvariantCulture);
+			this.EyeXLimitMax = float.Parse(array[8], CultureInfo.InvariantCulture);
+			this.EyeYLimitMin = float.Parse(array[9], CultureInfo.InvariantCulture);
+			this.EyeYLimitMax = float.Parse(array[10], CultureInfo.InvariantCulture);
 			this.EyeResPath = array[11];
 			this.EyeIcon = array[12];
 			this.mIsInit = true;

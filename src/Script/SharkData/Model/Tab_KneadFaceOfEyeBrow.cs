@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -30,14 +31,14 @@ namespace Shark
 				this.Id = int.Parse(array[0]);
 				this.MenPai = int.Parse(array[1]);
 				this.Sex = int.Parse(array[2]);
-				this.EyeBrowOffX = float.Parse(array[3]);
-				this.EyeBrowOffY = float.Parse(array[4]);
-				this.EyeBrowScaleX = float.Parse(array[5]);
-				this.EyeBrowScaleY = float.Parse(array[6]);
-				this.EyeBrowXLimitMin = float.Parse(array[7]);
-				this.EyeBrowXLimitMax = float.Parse(array[8]);
-				this.EyeBrowYLimitMin = float.Parse(array[9]);
-				this.EyeBrowYLimitMax = float.Parse(array[10]);
+				this.EyeBrowOffX = float.Parse(array[3], CultureInfo.InvariantCulture);
+				this.EyeBrowOffY = float.Parse(array[4], CultureInfo.InvariantCulture);
+				this.EyeBrowScaleX = float.Parse(array[5], CultureInfo.InvariantCulture);
+				this.EyeBrowScaleY = float.Parse(array[6], CultureInfo.InvariantCulture);
+				this.EyeBrowXLimitMin = float.Parse(array[7], CultureInfo.InvariantCulture);
+				this.EyeBrowXLimitMax = float.Parse(array[8], CultureInfo.InvariantCulture);
+				this.EyeBrowYLimitMin = float.Parse(array[9], CultureInfo.InvariantCulture);
+				this.EyeBrowYLimitMax = float.Parse(array[10], CultureInfo.InvariantCulture);
 				this.EyeBrowResPath = array[11];
 				this.EyeBrowIcon = array[12];
 				this.mIsInit = true;
@@ -52,14 +53,14 @@ namespace Shark
 			string[] array = this.dataRow.Split(new char[]{ '\t' });
 			this.MenPai = int.Parse(array[1]);
 			this.Sex = int.Parse(array[2]);
-			this.EyeBrowOffX = float.Parse(array[3]);
-			this.EyeBrowOffY = float.Parse(array[4]);
-			this.EyeBrowScaleX = float.Parse(array[5]);
-			this.EyeBrowScaleY = float.Parse(array[6]);
-			this.EyeBrowXLimitMin = float.Parse(array[7]);
-			this.EyeBrowXLimitMax = float.Parse(array[8]);
-			this.EyeBrowYLimitMin = float.Parse(array[9]);
-			this.EyeBrowYLimitMax = float.Parse(array[10]);
+			this.EyeBrowOffX = float.Parse(array[3], CultureInfo.InvariantCulture);
+			this.EyeBrowOffY = float.Parse(array[4], CultureInfo.InvariantCulture);
+			this.EyeBrowScaleX = float.Parse(array[5], CultureInfo.InvariantCulture);
+			this.EyeBrowScaleY = float.Parse(array[6], CultureInfo.InvariantCulture);
+			this.EyeBrowXLimitMin = float.Parse(array[7], CultureInfo.InvariantCulture);
+			this.EyeBrowXLimitMax = float.Parse(array[8], CultureInfo.InvariantCulture);
+			this.EyeBrowYLimitMin = float.Parse(array[9], CultureInfo.InvariantCulture);
+			this.EyeBrowYLimitMax = float.Parse(array[10], CultureInfo.InvariantCulture);
 			this.EyeBrowResPath = array[11];
 			this.EyeBrowIcon = array[12];
 			this.mIsInit = true;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -28,12 +29,12 @@ namespace Shark
 				this.Id = int.Parse(array[0]);
 				this.MenPai = int.Parse(array[1]);
 				this.Sex = int.Parse(array[2]);
-				this.LipOffX = float.Parse(array[3]);
-				this.LipOffY = float.Parse(array[4]);
-				this.LipXLimitMin = float.Parse(array[5]);
-				this.LipXLimitMax = float.Parse(array[6]);
-				this.LipYLimitMin = float.Parse(array[7]);
-				this.LipYLimitMax = float.Parse(array[8]);
+				this.LipOffX = float.Parse(array[3], CultureInfo.InvariantCulture);
+				this.LipOffY = float.Parse(array[4], CultureInfo.InvariantCulture);
+				this.LipXLimitMin = float.Parse(array[5], CultureInfo.InvariantCulture);
+				this.LipXLimitMax = float.Parse(array[6], CultureInfo.InvariantCulture);
+				this.LipYLimitMin = float.Parse(array[7], CultureInfo.InvariantCulture);
+				this.LipYLimitMax = float.Parse(array[8], CultureInfo.InvariantCulture);
 				this.LipResPath = array[9];
 				this.LipIcon = array[10];
 				this.mIsInit = true;
@@ -48,12 +49,12 @@ namespace Shark
 			string[] array = this.dataRow.Split(new char[]{ '\t' });
 			this.MenPai = int.Parse(array[1]);
 			this.Sex = int.Parse(array[2]);
-			this.LipOffX = float.Parse(array[3]);
-			this.LipOffY = float.Parse(array[4]);
-			this.LipXLimitMin = float.Parse(array[5]);
-			this.LipXLimitMax = float.Parse(array[6]);
-			this.LipYLimitMin = float.Parse(array[7]);
-			this.LipYLimitMax = float.Parse(array[8]);
+			this.LipOffX = float.Parse(array[3], CultureInfo.InvariantCulture);
+			this.LipOffY = float.Parse(array[4], CultureInfo.InvariantCulture);
+			this.LipXLimitMin = float.Parse(array[5], CultureInfo.InvariantCulture);
+			this.LipXLimitMax = float.Parse(array[6], CultureInfo.InvariantCulture);
+			this.LipYLimitMin = float.Parse(array[7], CultureInfo.InvariantCulture);
+			this.LipYLimitMax = float.Parse(array[8], CultureInfo.InvariantCulture);
 			this.LipResPath = array[9];
 			this.LipIcon = array[10];
 			this.mIsInit = true;

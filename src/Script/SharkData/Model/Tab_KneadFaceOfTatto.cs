@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -31,14 +32,14 @@ namespace Shark
 				this.MenPai = int.Parse(array[1]);
 				this.Sex = int.Parse(array[2]);
 				this.TattoResPath = array[3];
-				this.TattoOffX = float.Parse(array[4]);
-				this.TattoOffY = float.Parse(array[5]);
-				this.TattoXLimitMin = float.Parse(array[6]);
-				this.TattoXLimitMax = float.Parse(array[7]);
-				this.TattoYLimitMin = float.Parse(array[8]);
-				this.TattoYLimitMax = float.Parse(array[9]);
-				this.TattoScaleX = float.Parse(array[10]);
-				this.TattoScaleY = float.Parse(array[11]);
+				this.TattoOffX = float.Parse(array[4], CultureInfo.InvariantCulture);
+				this.TattoOffY = float.Parse(array[5], CultureInfo.InvariantCulture);
+				this.TattoXLimitMin = float.Parse(array[6], CultureInfo.InvariantCulture);
+				this.TattoXLimitMax = float.Parse(array[7], CultureInfo.InvariantCulture);
+				this.TattoYLimitMin = float.Parse(array[8], CultureInfo.InvariantCulture);
+				this.TattoYLimitMax = float.Parse(array[9], CultureInfo.InvariantCulture);
+				this.TattoScaleX = float.Parse(array[10], CultureInfo.InvariantCulture);
+				this.TattoScaleY = float.Parse(array[11], CultureInfo.InvariantCulture);
 				this.TattoIcon = array[12];
 				this.mIsInit = true;
 			}
@@ -53,14 +54,14 @@ namespace Shark
 			this.MenPai = int.Parse(array[1]);
 			this.Sex = int.Parse(array[2]);
 			this.TattoResPath = array[3];
-			this.TattoOffX = float.Parse(array[4]);
-			this.TattoOffY = float.Parse(array[5]);
-			this.TattoXLimitMin = float.Parse(array[6]);
-			this.TattoXLimitMax = float.Parse(array[7]);
-			this.TattoYLimitMin = float.Parse(array[8]);
-			this.TattoYLimitMax = float.Parse(array[9]);
-			this.TattoScaleX = float.Parse(array[10]);
-			this.TattoScaleY = float.Parse(array[11]);
+			this.TattoOffX = float.Parse(array[4], CultureInfo.InvariantCulture);
+			this.TattoOffY = float.Parse(array[5], CultureInfo.InvariantCulture);
+			this.TattoXLimitMin = float.Parse(array[6], CultureInfo.InvariantCulture);
+			this.TattoXLimitMax = float.Parse(array[7], CultureInfo.InvariantCulture);
+			this.TattoYLimitMin = float.Parse(array[8], CultureInfo.InvariantCulture);
+			this.TattoYLimitMax = float.Parse(array[9], CultureInfo.InvariantCulture);
+			this.TattoScaleX = float.Parse(array[10], CultureInfo.InvariantCulture);
+			this.TattoScaleY = float.Parse(array[11], CultureInfo.InvariantCulture);
 			this.TattoIcon = array[12];
 			this.mIsInit = true;
 			this.dataRow = string.Empty;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -31,13 +32,13 @@ public class Tab_DamageBoardType : IDataUnit
 		{
 			string[] param = dataRow.Split('\t');
 			DamageBoardTypeID = int.Parse(param[0]);
-			OriginX = float.Parse(param[1]);
-			OriginY = float.Parse(param[2]);
-			FadeStartTime = float.Parse(param[3]);
-			FadeDurationTime = float.Parse(param[4]);
+			OriginX = float.Parse(param[1], CultureInfo.InvariantCulture);
+			OriginY = float.Parse(param[2], CultureInfo.InvariantCulture);
+			FadeStartTime = float.Parse(param[3], CultureInfo.InvariantCulture);
+			FadeDurationTime = float.Parse(param[4], CultureInfo.InvariantCulture);
 			TextColor = param[5];
 			OutlineColor = param[6];
-			TextSize = float.Parse(param[7]);
+			TextSize = float.Parse(param[7], CultureInfo.InvariantCulture);
 			MaxNum = int.Parse(param[8]);
 			AnimaName = param[9];
 			GradientTop = param[10];
@@ -51,13 +52,13 @@ public class Tab_DamageBoardType : IDataUnit
 	private void Init()
 	{
 		string[] param = dataRow.Split('\t');
-		OriginX = float.Parse(param[1]);
-		OriginY = float.Parse(param[2]);
-		FadeStartTime = float.Parse(param[3]);
-		FadeDurationTime = float.Parse(param[4]);
+		OriginX = float.Parse(param[1], CultureInfo.InvariantCulture);
+		OriginY = float.Parse(param[2], CultureInfo.InvariantCulture);
+		FadeStartTime = float.Parse(param[3], CultureInfo.InvariantCulture);
+		FadeDurationTime = float.Parse(param[4], CultureInfo.InvariantCulture);
 		TextColor = param[5];
 		OutlineColor = param[6];
-		TextSize = float.Parse(param[7]);
+		TextSize = float.Parse(param[7], CultureInfo.InvariantCulture);
 		MaxNum = int.Parse(param[8]);
 		AnimaName = param[9];
 		GradientTop = param[10];

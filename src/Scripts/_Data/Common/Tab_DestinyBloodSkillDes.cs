@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -30,14 +31,14 @@ public class Tab_DestinyBloodSkillDes : IDataUnit
 			Icon = param[2];
 			MaxLevel = int.Parse(param[3]);
 			StrDicID = int.Parse(param[4]);
-			BasicValueList.Add( float.Parse(param[5]));
-			DescParamList.Add( float.Parse(param[6]));
-			BasicValueList.Add( float.Parse(param[7]));
-			DescParamList.Add( float.Parse(param[8]));
-			BasicValueList.Add( float.Parse(param[9]));
-			DescParamList.Add( float.Parse(param[10]));
-			BasicValueList.Add( float.Parse(param[11]));
-			DescParamList.Add( float.Parse(param[12]));
+			BasicValueList.Add( float.Parse(param[5], CultureInfo.InvariantCulture));
+			DescParamList.Add( float.Parse(param[6], CultureInfo.InvariantCulture));
+			BasicValueList.Add( float.Parse(param[7], CultureInfo.InvariantCulture));
+			DescParamList.Add( float.Parse(param[8], CultureInfo.InvariantCulture));
+			BasicValueList.Add( float.Parse(param[9], CultureInfo.InvariantCulture));
+			DescParamList.Add( float.Parse(param[10], CultureInfo.InvariantCulture));
+			BasicValueList.Add( float.Parse(param[11], CultureInfo.InvariantCulture));
+			DescParamList.Add( float.Parse(param[12], CultureInfo.InvariantCulture));
 
 			mIsInit = true;
 		}
@@ -50,14 +51,14 @@ public class Tab_DestinyBloodSkillDes : IDataUnit
 		Icon = param[2];
 		MaxLevel = int.Parse(param[3]);
 		StrDicID = int.Parse(param[4]);
-		BasicValueList.Add( float.Parse(param[5]));
-		DescParamList.Add( float.Parse(param[6]));
-		BasicValueList.Add( float.Parse(param[7]));
-		DescParamList.Add( float.Parse(param[8]));
-		BasicValueList.Add( float.Parse(param[9]));
-		DescParamList.Add( float.Parse(param[10]));
-		BasicValueList.Add( float.Parse(param[11]));
-		DescParamList.Add( float.Parse(param[12]));
+		BasicValueList.Add( float.Parse(param[5], CultureInfo.InvariantCulture));
+		DescParamList.Add( float.Parse(param[6], CultureInfo.InvariantCulture));
+		BasicValueList.Add( float.Parse(param[7], CultureInfo.InvariantCulture));
+		DescParamList.Add( float.Parse(param[8], CultureInfo.InvariantCulture));
+		BasicValueList.Add( float.Parse(param[9], CultureInfo.InvariantCulture));
+		DescParamList.Add( float.Parse(param[10], CultureInfo.InvariantCulture));
+		BasicValueList.Add( float.Parse(param[11], CultureInfo.InvariantCulture));
+		DescParamList.Add( float.Parse(param[12], CultureInfo.InvariantCulture));
 
 		mIsInit = true;
 		dataRow = string.Empty;

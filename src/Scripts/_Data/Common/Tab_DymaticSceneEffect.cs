@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -34,12 +35,12 @@ public class Tab_DymaticSceneEffect : IDataUnit
 			Distance = int.Parse(param[2]);
 			Rate = int.Parse(param[3]);
 			WSSceneID = int.Parse(param[4]);
-			PosX = float.Parse(param[5]);
-			PosY = float.Parse(param[6]);
-			PosZ = float.Parse(param[7]);
-			FaceDir = float.Parse(param[8]);
-			UpOrDownAngle = float.Parse(param[9]);
-			Scale = float.Parse(param[10]);
+			PosX = float.Parse(param[5], CultureInfo.InvariantCulture);
+			PosY = float.Parse(param[6], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(param[7], CultureInfo.InvariantCulture);
+			FaceDir = float.Parse(param[8], CultureInfo.InvariantCulture);
+			UpOrDownAngle = float.Parse(param[9], CultureInfo.InvariantCulture);
+			Scale = float.Parse(param[10], CultureInfo.InvariantCulture);
 			IsDefaultShow = param[11].ToUpper().Equals("TRUE") ? true : false;
 
 			mIsInit = true;
@@ -53,12 +54,12 @@ public class Tab_DymaticSceneEffect : IDataUnit
 		Distance = int.Parse(param[2]);
 		Rate = int.Parse(param[3]);
 		WSSceneID = int.Parse(param[4]);
-		PosX = float.Parse(param[5]);
-		PosY = float.Parse(param[6]);
-		PosZ = float.Parse(param[7]);
-		FaceDir = float.Parse(param[8]);
-		UpOrDownAngle = float.Parse(param[9]);
-		Scale = float.Parse(param[10]);
+		PosX = float.Parse(param[5], CultureInfo.InvariantCulture);
+		PosY = float.Parse(param[6], CultureInfo.InvariantCulture);
+		PosZ = float.Parse(param[7], CultureInfo.InvariantCulture);
+		FaceDir = float.Parse(param[8], CultureInfo.InvariantCulture);
+		UpOrDownAngle = float.Parse(param[9], CultureInfo.InvariantCulture);
+		Scale = float.Parse(param[10], CultureInfo.InvariantCulture);
 		IsDefaultShow = param[11].ToUpper().Equals("TRUE") ? true : false;
 
 		mIsInit = true;

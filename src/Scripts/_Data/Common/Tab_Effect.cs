@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -40,18 +41,18 @@ public class Tab_Effect : IDataUnit
 			string[] param = dataRow.Split('\t');
 			EffectID = int.Parse(param[0]);
 			Path = param[1];
-			DelayTime = float.Parse(param[2]);
+			DelayTime = float.Parse(param[2], CultureInfo.InvariantCulture);
 			IsDestroy = param[3].ToUpper().Equals("TRUE") ? true : false;
 			ParentName = param[4];
 			IsFellowOwner = param[5].ToUpper().Equals("TRUE") ? true : false;
-			PosX = float.Parse(param[6]);
-			PosY = float.Parse(param[7]);
-			PosZ = float.Parse(param[8]);
-			RotationX = float.Parse(param[9]);
-			RotationY = float.Parse(param[10]);
-			RotationZ = float.Parse(param[11]);
-			Scale = float.Parse(param[12]);
-			Duration = float.Parse(param[13]);
+			PosX = float.Parse(param[6], CultureInfo.InvariantCulture);
+			PosY = float.Parse(param[7], CultureInfo.InvariantCulture);
+			PosZ = float.Parse(param[8], CultureInfo.InvariantCulture);
+			RotationX = float.Parse(param[9], CultureInfo.InvariantCulture);
+			RotationY = float.Parse(param[10], CultureInfo.InvariantCulture);
+			RotationZ = float.Parse(param[11], CultureInfo.InvariantCulture);
+			Scale = float.Parse(param[12], CultureInfo.InvariantCulture);
+			Duration = float.Parse(param[13], CultureInfo.InvariantCulture);
 			NextID = int.Parse(param[14]);
 			BreakEffect = param[15].ToUpper().Equals("TRUE") ? true : false;
 			IsRotateOwner = param[16].ToUpper().Equals("TRUE") ? true : false;
@@ -68,18 +69,18 @@ public class Tab_Effect : IDataUnit
 	{
 		string[] param = dataRow.Split('\t');
 		Path = param[1];
-		DelayTime = float.Parse(param[2]);
+		DelayTime = float.Parse(param[2], CultureInfo.InvariantCulture);
 		IsDestroy = param[3].ToUpper().Equals("TRUE") ? true : false;
 		ParentName = param[4];
 		IsFellowOwner = param[5].ToUpper().Equals("TRUE") ? true : false;
-		PosX = float.Parse(param[6]);
-		PosY = float.Parse(param[7]);
-		PosZ = float.Parse(param[8]);
-		RotationX = float.Parse(param[9]);
-		RotationY = float.Parse(param[10]);
-		RotationZ = float.Parse(param[11]);
-		Scale = float.Parse(param[12]);
-		Duration = float.Parse(param[13]);
+		PosX = float.Parse(param[6], CultureInfo.InvariantCulture);
+		PosY = float.Parse(param[7], CultureInfo.InvariantCulture);
+		PosZ = float.Parse(param[8], CultureInfo.InvariantCulture);
+		RotationX = float.Parse(param[9], CultureInfo.InvariantCulture);
+		RotationY = float.Parse(param[10], CultureInfo.InvariantCulture);
+		RotationZ = float.Parse(param[11], CultureInfo.InvariantCulture);
+		Scale = float.Parse(param[12], CultureInfo.InvariantCulture);
+		Duration = float.Parse(param[13], CultureInfo.InvariantCulture);
 		NextID = int.Parse(param[14]);
 		BreakEffect = param[15].ToUpper().Equals("TRUE") ? true : false;
 		IsRotateOwner = param[16].ToUpper().Equals("TRUE") ? true : false;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -37,25 +38,25 @@ public class Tab_EquipStarEffect : IDataUnit
 			MountPoint = param[6];
 			ExclusionId = int.Parse(param[7]);
 			LightColorList.Add(param[8]);
-			LightPowerList.Add( float.Parse(param[9]));
+			LightPowerList.Add( float.Parse(param[9], CultureInfo.InvariantCulture));
 			RimbColorList.Add(param[10]);
-			RimbPowerList.Add( float.Parse(param[11]));
-			RimbWidthList.Add( float.Parse(param[12]));
+			RimbPowerList.Add( float.Parse(param[11], CultureInfo.InvariantCulture));
+			RimbWidthList.Add( float.Parse(param[12], CultureInfo.InvariantCulture));
 			LightColorList.Add(param[13]);
-			LightPowerList.Add( float.Parse(param[14]));
+			LightPowerList.Add( float.Parse(param[14], CultureInfo.InvariantCulture));
 			RimbColorList.Add(param[15]);
-			RimbPowerList.Add( float.Parse(param[16]));
-			RimbWidthList.Add( float.Parse(param[17]));
+			RimbPowerList.Add( float.Parse(param[16], CultureInfo.InvariantCulture));
+			RimbWidthList.Add( float.Parse(param[17], CultureInfo.InvariantCulture));
 			LightColorList.Add(param[18]);
-			LightPowerList.Add( float.Parse(param[19]));
+			LightPowerList.Add( float.Parse(param[19], CultureInfo.InvariantCulture));
 			RimbColorList.Add(param[20]);
-			RimbPowerList.Add( float.Parse(param[21]));
-			RimbWidthList.Add( float.Parse(param[22]));
+			RimbPowerList.Add( float.Parse(param[21], CultureInfo.InvariantCulture));
+			RimbWidthList.Add( float.Parse(param[22], CultureInfo.InvariantCulture));
 			LightColorList.Add(param[23]);
-			LightPowerList.Add( float.Parse(param[24]));
+			LightPowerList.Add( float.Parse(param[24], CultureInfo.InvariantCulture));
 			RimbColorList.Add(param[25]);
-			RimbPowerList.Add( float.Parse(param[26]));
-			RimbWidthList.Add( float.Parse(param[27]));
+			RimbPowerList.Add( float.Parse(param[26], CultureInfo.InvariantCulture));
+			RimbWidthList.Add( float.Parse(param[27], CultureInfo.InvariantCulture));
 
 			mIsInit = true;
 		}
@@ -72,25 +73,25 @@ public class Tab_EquipStarEffect : IDataUnit
 		MountPoint = param[6];
 		ExclusionId = int.Parse(param[7]);
 		LightColorList.Add(param[8]);
-		LightPowerList.Add( float.Parse(param[9]));
+		LightPowerList.Add( float.Parse(param[9], CultureInfo.InvariantCulture));
 		RimbColorList.Add(param[10]);
-		RimbPowerList.Add( float.Parse(param[11]));
-		RimbWidthList.Add( float.Parse(param[12]));
+		RimbPowerList.Add( float.Parse(param[11], CultureInfo.InvariantCulture));
+		RimbWidthList.Add( float.Parse(param[12], CultureInfo.InvariantCulture));
 		LightColorList.Add(param[13]);
-		LightPowerList.Add( float.Parse(param[14]));
+		LightPowerList.Add( float.Parse(param[14], CultureInfo.InvariantCulture));
 		RimbColorList.Add(param[15]);
-		RimbPowerList.Add( float.Parse(param[16]));
-		RimbWidthList.Add( float.Parse(param[17]));
+		RimbPowerList.Add( float.Parse(param[16], CultureInfo.InvariantCulture));
+		RimbWidthList.Add( float.Parse(param[17], CultureInfo.InvariantCulture));
 		LightColorList.Add(param[18]);
-		LightPowerList.Add( float.Parse(param[19]));
+		LightPowerList.Add( float.Parse(param[19], CultureInfo.InvariantCulture));
 		RimbColorList.Add(param[20]);
-		RimbPowerList.Add( float.Parse(param[21]));
-		RimbWidthList.Add( float.Parse(param[22]));
+		RimbPowerList.Add( float.Parse(param[21], CultureInfo.InvariantCulture));
+		RimbWidthList.Add( float.Parse(param[22], CultureInfo.InvariantCulture));
 		LightColorList.Add(param[23]);
-		LightPowerList.Add( float.Parse(param[24]));
+		LightPowerList.Add( float.Parse(param[24], CultureInfo.InvariantCulture));
 		RimbColorList.Add(param[25]);
-		RimbPowerList.Add( float.Parse(param[26]));
-		RimbWidthList.Add( float.Parse(param[27]));
+		RimbPowerList.Add( float.Parse(param[26], CultureInfo.InvariantCulture));
+		RimbWidthList.Add( float.Parse(param[27], CultureInfo.InvariantCulture));
 
 		mIsInit = true;
 		dataRow = string.Empty;

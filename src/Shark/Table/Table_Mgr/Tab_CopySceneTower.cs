@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System;
+using System.Globalization;
 namespace Shark
 {
 	//镇妖塔关卡数据
@@ -46,15 +47,15 @@ namespace Shark
 			MonsterIDList.Add(int.Parse(dataTabRow[8]));
 			MonsterPosXList.Add(int.Parse(dataTabRow[9]));
 			MonsterPosZList.Add(int.Parse(dataTabRow[10]));
-			MonsterRotationList.Add(float.Parse(dataTabRow[11]));
+			MonsterRotationList.Add(float.Parse(dataTabRow[11], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(dataTabRow[12]));
 			MonsterPosXList.Add(int.Parse(dataTabRow[13]));
 			MonsterPosZList.Add(int.Parse(dataTabRow[14]));
-			MonsterRotationList.Add(float.Parse(dataTabRow[15]));
+			MonsterRotationList.Add(float.Parse(dataTabRow[15], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(dataTabRow[16]));
 			MonsterPosXList.Add(int.Parse(dataTabRow[17]));
 			MonsterPosZList.Add(int.Parse(dataTabRow[18]));
-			MonsterRotationList.Add(float.Parse(dataTabRow[19]));
+			MonsterRotationList.Add(float.Parse(dataTabRow[19], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(dataTabRow[20]));
 			MonsterPosXList.Add(int.Parse(dataTabRow[21]));
 			MonsterPosZList.Add(int.Parse(dataTabRow[22]));
@@ -98,15 +99,15 @@ namespace Shark
 			MonsterIDList.Add(int.Parse(dataTabRow[8]));
 			MonsterPosXList.Add(int.Parse(dataTabRow[9]));
 			MonsterPosZList.Add(int.Parse(dataTabRow[10]));
-			MonsterRotationList.Add(float.Parse(dataTabRow[11]));
+			MonsterRotationList.Add(float.Parse(dataTabRow[11], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(dataTabRow[12]));
 			MonsterPosXList.Add(int.Parse(dataTabRow[13]));
 			MonsterPosZList.Add(int.Parse(dataTabRow[14]));
-			MonsterRotationList.Add(float.Parse(dataTabRow[15]));
+			MonsterRotationList.Add(float.Parse(dataTabRow[15], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(dataTabRow[16]));
 			MonsterPosXList.Add(int.Parse(dataTabRow[17]));
 			MonsterPosZList.Add(int.Parse(dataTabRow[18]));
-			MonsterRotationList.Add(float.Parse(dataTabRow[19]));
+			MonsterRotationList.Add(float.Parse(dataTabRow[19], CultureInfo.InvariantCulture));
 			MonsterIDList.Add(int.Parse(dataTabRow[20]));
 			MonsterPosXList.Add(int.Parse(dataTabRow[21]));
 			MonsterPosZList.Add(int.Parse(dataTabRow[22]));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -116,8 +117,8 @@ namespace Shark
                 ShowLevel = int.Parse(substr[41]);    
                 SearchType = int.Parse(substr[42]);    
                 RechargeJudgment = int.Parse(substr[43]);    
-                TargetNpcPosX = float.Parse(substr[44]);    
-                TargetNpcPosZ = float.Parse(substr[45]);    
+                TargetNpcPosX = float.Parse(substr[44], CultureInfo.InvariantCulture);    
+                TargetNpcPosZ = float.Parse(substr[45], CultureInfo.InvariantCulture);    
                 TargetNpcSceneID = int.Parse(substr[46]);    
                 TargetNpcDataID = int.Parse(substr[47]);    
                 MissionID = int.Parse(substr[48]);    
@@ -212,8 +213,8 @@ namespace Shark
             ShowLevel = int.Parse(substr[41]);    
             SearchType = int.Parse(substr[42]);    
             RechargeJudgment = int.Parse(substr[43]);    
-            TargetNpcPosX = float.Parse(substr[44]);    
-            TargetNpcPosZ = float.Parse(substr[45]);    
+            TargetNpcPosX = float.Parse(substr[44], CultureInfo.InvariantCulture);    
+            TargetNpcPosZ = float.Parse(substr[45], CultureInfo.InvariantCulture);    
             TargetNpcSceneID = int.Parse(substr[46]);    
             TargetNpcDataID = int.Parse(substr[47]);    
             MissionID = int.Parse(substr[48]);    

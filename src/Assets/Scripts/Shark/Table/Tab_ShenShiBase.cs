@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Shark
 {
@@ -67,11 +68,11 @@ namespace Shark
                 AddSystemId = int.Parse(strs[24]);
                 AddSystemPoint = int.Parse(strs[25]);
                 StrDescId = int.Parse(strs[26]);
-                DescParamList.Add(float.Parse(strs[27]));
-                DescParamList.Add(float.Parse(strs[28]));
-                DescParamList.Add(float.Parse(strs[29]));
-                DescParamList.Add(float.Parse(strs[30]));
-                DescParamList.Add(float.Parse(strs[31]));
+                DescParamList.Add(float.Parse(strs[27], CultureInfo.InvariantCulture));
+                DescParamList.Add(float.Parse(strs[28], CultureInfo.InvariantCulture));
+                DescParamList.Add(float.Parse(strs[29], CultureInfo.InvariantCulture));
+                DescParamList.Add(float.Parse(strs[30], CultureInfo.InvariantCulture));
+                DescParamList.Add(float.Parse(strs[31], CultureInfo.InvariantCulture));
                 mIsInit = true;
             }
             else
@@ -117,11 +118,11 @@ namespace Shark
             AddSystemId = int.Parse(strs[24]);
             AddSystemPoint = int.Parse(strs[25]);
             StrDescId = int.Parse(strs[26]);
-            DescParamList.Add(float.Parse(strs[27]));
-            DescParamList.Add(float.Parse(strs[28]));
-            DescParamList.Add(float.Parse(strs[29]));
-            DescParamList.Add(float.Parse(strs[30]));
-            DescParamList.Add(float.Parse(strs[31]));
+            DescParamList.Add(float.Parse(strs[27], CultureInfo.InvariantCulture));
+            DescParamList.Add(float.Parse(strs[28], CultureInfo.InvariantCulture));
+            DescParamList.Add(float.Parse(strs[29], CultureInfo.InvariantCulture));
+            DescParamList.Add(float.Parse(strs[30], CultureInfo.InvariantCulture));
+            DescParamList.Add(float.Parse(strs[31], CultureInfo.InvariantCulture));
             mIsInit = true;
             this.dataRow = string.Empty;
         }

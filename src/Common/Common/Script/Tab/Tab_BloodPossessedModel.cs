@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using System.Globalization;
 
 namespace Shark
 {
@@ -46,13 +47,13 @@ namespace Shark
                 SkillIDList.Add(int.Parse(tokens[8]));
                 AnimID = int.Parse(tokens[9]);
                 EndEffectID = int.Parse(tokens[10]);
-                CameraOffsetX = float.Parse(tokens[11]);
-                CameraOffsetY = float.Parse(tokens[12]);
-                CameraOffsetZ = float.Parse(tokens[13]);
-                CameraRotateX = float.Parse(tokens[14]);
-                CameraRotateY = float.Parse(tokens[15]);
-                CameraRotateZ = float.Parse(tokens[16]);
-                CameraDistance = float.Parse(tokens[17]);
+                CameraOffsetX = float.Parse(tokens[11], CultureInfo.InvariantCulture);
+                CameraOffsetY = float.Parse(tokens[12], CultureInfo.InvariantCulture);
+                CameraOffsetZ = float.Parse(tokens[13], CultureInfo.InvariantCulture);
+                CameraRotateX = float.Parse(tokens[14], CultureInfo.InvariantCulture);
+                CameraRotateY = float.Parse(tokens[15], CultureInfo.InvariantCulture);
+                CameraRotateZ = float.Parse(tokens[16], CultureInfo.InvariantCulture);
+                CameraDistance = float.Parse(tokens[17], CultureInfo.InvariantCulture);
                 mIsInit = true;
             }
         }
@@ -74,13 +75,13 @@ namespace Shark
             SkillIDList.Add(int.Parse(tokens[8]));
             AnimID = int.Parse(tokens[9]);
             EndEffectID = int.Parse(tokens[10]);
-            CameraOffsetX = float.Parse(tokens[11]);
-            CameraOffsetY = float.Parse(tokens[12]);
-            CameraOffsetZ = float.Parse(tokens[13]);
-            CameraRotateX = float.Parse(tokens[14]);
-            CameraRotateY = float.Parse(tokens[15]);
-            CameraRotateZ = float.Parse(tokens[16]);
-            CameraDistance = float.Parse(tokens[17]);
+            CameraOffsetX = float.Parse(tokens[11], CultureInfo.InvariantCulture);
+            CameraOffsetY = float.Parse(tokens[12], CultureInfo.InvariantCulture);
+            CameraOffsetZ = float.Parse(tokens[13], CultureInfo.InvariantCulture);
+            CameraRotateX = float.Parse(tokens[14], CultureInfo.InvariantCulture);
+            CameraRotateY = float.Parse(tokens[15], CultureInfo.InvariantCulture);
+            CameraRotateZ = float.Parse(tokens[16], CultureInfo.InvariantCulture);
+            CameraDistance = float.Parse(tokens[17], CultureInfo.InvariantCulture);
             mIsInit = true;
             dataRow = string.Empty;
         }

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using System.Globalization;
 
 //------------------------------------------------
 // TabGen auto generated code, don't modify it!
@@ -65,19 +66,19 @@ namespace Shark
             HeadPic = ss[5];
 
             //半径
-            ModelRadius = float.Parse(ss[6]);
+            ModelRadius = float.Parse(ss[6], CultureInfo.InvariantCulture);
 
             //高度
-            ModelHeight = float.Parse(ss[7]);
+            ModelHeight = float.Parse(ss[7], CultureInfo.InvariantCulture);
 
             //头顶出血中心点高度
-            HeadInfoHeight = float.Parse(ss[8]);
+            HeadInfoHeight = float.Parse(ss[8], CultureInfo.InvariantCulture);
 
             //伤害跳字中心点高度
-            DamageInfoHeight = float.Parse(ss[9]);
+            DamageInfoHeight = float.Parse(ss[9], CultureInfo.InvariantCulture);
 
             //模型缩放
-            Scale = float.Parse(ss[10]);
+            Scale = float.Parse(ss[10], CultureInfo.InvariantCulture);
 
             //模型类型
             ModelType = int.Parse(ss[11]);
@@ -101,22 +102,22 @@ namespace Shark
             DeyColorList.Add(int.Parse(ss[17]));
 
             //FresnelPower
-            FresnelPower = float.Parse(ss[18]);
+            FresnelPower = float.Parse(ss[18], CultureInfo.InvariantCulture);
 
             //FresnelSize
-            FresnelSize = float.Parse(ss[19]);
+            FresnelSize = float.Parse(ss[19], CultureInfo.InvariantCulture);
 
             //FakeObjID
             FakeObjId = int.Parse(ss[20]);
 
             //CamZDis
-            CamZDis = float.Parse(ss[21]);
+            CamZDis = float.Parse(ss[21], CultureInfo.InvariantCulture);
 
             //CamYDis
-            CamYDis = float.Parse(ss[22]);
+            CamYDis = float.Parse(ss[22], CultureInfo.InvariantCulture);
 
             //CamYRota
-            CamYRota = float.Parse(ss[23]);
+            CamYRota = float.Parse(ss[23], CultureInfo.InvariantCulture);
 
             //CharAnimEffectIdList
             CharAnimEffectIdList.Add(int.Parse(ss[24]));
@@ -156,19 +157,19 @@ namespace Shark
             HeadPic = ss[5];
 
             //半径
-            ModelRadius = float.Parse(ss[6]);
+            ModelRadius = float.Parse(ss[6], CultureInfo.InvariantCulture);
 
             //高度
-            ModelHeight = float.Parse(ss[7]);
+            ModelHeight = float.Parse(ss[7], CultureInfo.InvariantCulture);
 
             //头顶出血中心点高度
-            HeadInfoHeight = float.Parse(ss[8]);
+            HeadInfoHeight = float.Parse(ss[8], CultureInfo.InvariantCulture);
 
             //伤害跳字中心点高度
-            DamageInfoHeight = float.Parse(ss[9]);
+            DamageInfoHeight = float.Parse(ss[9], CultureInfo.InvariantCulture);
 
             //模型缩放
-            Scale = float.Parse(ss[10]);
+            Scale = float.Parse(ss[10], CultureInfo.InvariantCulture);
 
             //模型类型
             ModelType = int.Parse(ss[11]);
@@ -192,22 +193,22 @@ namespace Shark
             DeyColorList.Add(int.Parse(ss[17]));
 
             //FresnelPower
-            FresnelPower = float.Parse(ss[18]);
+            FresnelPower = float.Parse(ss[18], CultureInfo.InvariantCulture);
 
             //FresnelSize
-            FresnelSize = float.Parse(ss[19]);
+            FresnelSize = float.Parse(ss[19], CultureInfo.InvariantCulture);
 
             //FakeObjID
             FakeObjId = int.Parse(ss[20]);
 
             //CamZDis
-            CamZDis = float.Parse(ss[21]);
+            CamZDis = float.Parse(ss[21], CultureInfo.InvariantCulture);
 
             //CamYDis
-            CamYDis = float.Parse(ss[22]);
+            CamYDis = float.Parse(ss[22], CultureInfo.InvariantCulture);
 
             //CamYRota
-            CamYRota = float.Parse(ss[23]);
+            CamYRota = float.Parse(ss[23], CultureInfo.InvariantCulture);
 
             //CharAnimEffectIdList
             CharAnimEffectIdList.Add(int.Parse(ss[24]));

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using System.Globalization;
 
 //------------------------------------------------
 // TabGen auto generated code, don't modify it!
@@ -64,34 +65,34 @@ namespace Shark
             FakeObjID = int.Parse(ss[4]);
 
             //HeadInfoAddHeightList
-            HeadInfoAddHeightList.Add(float.Parse(ss[5]));
+            HeadInfoAddHeightList.Add(float.Parse(ss[5], CultureInfo.InvariantCulture));
 
             //FemaleHeadInfoAddHeightList
-            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[6]));
+            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[6], CultureInfo.InvariantCulture));
 
             //HeadInfoAddHeightList
-            HeadInfoAddHeightList.Add(float.Parse(ss[7]));
+            HeadInfoAddHeightList.Add(float.Parse(ss[7], CultureInfo.InvariantCulture));
 
             //FemaleHeadInfoAddHeightList
-            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[8]));
+            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[8], CultureInfo.InvariantCulture));
 
             //HeadInfoAddHeightList
-            HeadInfoAddHeightList.Add(float.Parse(ss[9]));
+            HeadInfoAddHeightList.Add(float.Parse(ss[9], CultureInfo.InvariantCulture));
 
             //FemaleHeadInfoAddHeightList
-            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[10]));
+            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[10], CultureInfo.InvariantCulture));
 
             //HeadInfoAddHeightList
-            HeadInfoAddHeightList.Add(float.Parse(ss[11]));
+            HeadInfoAddHeightList.Add(float.Parse(ss[11], CultureInfo.InvariantCulture));
 
             //FemaleHeadInfoAddHeightList
-            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[12]));
+            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[12], CultureInfo.InvariantCulture));
 
             //FlyAddHeight
-            FlyAddHeight = float.Parse(ss[13]);
+            FlyAddHeight = float.Parse(ss[13], CultureInfo.InvariantCulture);
 
             //Scale
-            Scale = float.Parse(ss[14]);
+            Scale = float.Parse(ss[14], CultureInfo.InvariantCulture);
 
             //IdleAnimId
             IdleAnimId = int.Parse(ss[15]);
@@ -103,7 +104,7 @@ namespace Shark
             XiuXianAnimId = int.Parse(ss[17]);
 
             //SoulStarOffsetY
-            SoulStarOffsetY = float.Parse(ss[18]);
+            SoulStarOffsetY = float.Parse(ss[18], CultureInfo.InvariantCulture);
 
             //BindID
             BindID = int.Parse(ss[19]);
@@ -115,43 +116,43 @@ namespace Shark
             UIModelId = int.Parse(ss[21]);
 
             //EffectOffsetX
-            EffectOffsetX = float.Parse(ss[22]);
+            EffectOffsetX = float.Parse(ss[22], CultureInfo.InvariantCulture);
 
             //EffectOffsetY
-            EffectOffsetY = float.Parse(ss[23]);
+            EffectOffsetY = float.Parse(ss[23], CultureInfo.InvariantCulture);
 
             //EffectOffsetZ
-            EffectOffsetZ = float.Parse(ss[24]);
+            EffectOffsetZ = float.Parse(ss[24], CultureInfo.InvariantCulture);
 
             //CameraDis
-            CameraDis = float.Parse(ss[25]);
+            CameraDis = float.Parse(ss[25], CultureInfo.InvariantCulture);
 
             //PlayerScale
-            PlayerScale = float.Parse(ss[26]);
+            PlayerScale = float.Parse(ss[26], CultureInfo.InvariantCulture);
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[27]));
+            EffecOffsetYList.Add(float.Parse(ss[27], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[28]));
+            EffecOffsetYList.Add(float.Parse(ss[28], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[29]));
+            EffecOffsetYList.Add(float.Parse(ss[29], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[30]));
+            EffecOffsetYList.Add(float.Parse(ss[30], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[31]));
+            EffecOffsetYList.Add(float.Parse(ss[31], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[32]));
+            EffecOffsetYList.Add(float.Parse(ss[32], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[33]));
+            EffecOffsetYList.Add(float.Parse(ss[33], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[34]));
+            EffecOffsetYList.Add(float.Parse(ss[34], CultureInfo.InvariantCulture));
 
             mIsInit = true;
 
@@ -179,34 +180,34 @@ namespace Shark
             FakeObjID = int.Parse(ss[4]);
 
             //HeadInfoAddHeightList
-            HeadInfoAddHeightList.Add(float.Parse(ss[5]));
+            HeadInfoAddHeightList.Add(float.Parse(ss[5], CultureInfo.InvariantCulture));
 
             //FemaleHeadInfoAddHeightList
-            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[6]));
+            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[6], CultureInfo.InvariantCulture));
 
             //HeadInfoAddHeightList
-            HeadInfoAddHeightList.Add(float.Parse(ss[7]));
+            HeadInfoAddHeightList.Add(float.Parse(ss[7], CultureInfo.InvariantCulture));
 
             //FemaleHeadInfoAddHeightList
-            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[8]));
+            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[8], CultureInfo.InvariantCulture));
 
             //HeadInfoAddHeightList
-            HeadInfoAddHeightList.Add(float.Parse(ss[9]));
+            HeadInfoAddHeightList.Add(float.Parse(ss[9], CultureInfo.InvariantCulture));
 
             //FemaleHeadInfoAddHeightList
-            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[10]));
+            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[10], CultureInfo.InvariantCulture));
 
             //HeadInfoAddHeightList
-            HeadInfoAddHeightList.Add(float.Parse(ss[11]));
+            HeadInfoAddHeightList.Add(float.Parse(ss[11], CultureInfo.InvariantCulture));
 
             //FemaleHeadInfoAddHeightList
-            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[12]));
+            FemaleHeadInfoAddHeightList.Add(float.Parse(ss[12], CultureInfo.InvariantCulture));
 
             //FlyAddHeight
-            FlyAddHeight = float.Parse(ss[13]);
+            FlyAddHeight = float.Parse(ss[13], CultureInfo.InvariantCulture);
 
             //Scale
-            Scale = float.Parse(ss[14]);
+            Scale = float.Parse(ss[14], CultureInfo.InvariantCulture);
 
             //IdleAnimId
             IdleAnimId = int.Parse(ss[15]);
@@ -218,7 +219,7 @@ namespace Shark
             XiuXianAnimId = int.Parse(ss[17]);
 
             //SoulStarOffsetY
-            SoulStarOffsetY = float.Parse(ss[18]);
+            SoulStarOffsetY = float.Parse(ss[18], CultureInfo.InvariantCulture);
 
             //BindID
             BindID = int.Parse(ss[19]);
@@ -230,43 +231,43 @@ namespace Shark
             UIModelId = int.Parse(ss[21]);
 
             //EffectOffsetX
-            EffectOffsetX = float.Parse(ss[22]);
+            EffectOffsetX = float.Parse(ss[22], CultureInfo.InvariantCulture);
 
             //EffectOffsetY
-            EffectOffsetY = float.Parse(ss[23]);
+            EffectOffsetY = float.Parse(ss[23], CultureInfo.InvariantCulture);
 
             //EffectOffsetZ
-            EffectOffsetZ = float.Parse(ss[24]);
+            EffectOffsetZ = float.Parse(ss[24], CultureInfo.InvariantCulture);
 
             //CameraDis
-            CameraDis = float.Parse(ss[25]);
+            CameraDis = float.Parse(ss[25], CultureInfo.InvariantCulture);
 
             //PlayerScale
-            PlayerScale = float.Parse(ss[26]);
+            PlayerScale = float.Parse(ss[26], CultureInfo.InvariantCulture);
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[27]));
+            EffecOffsetYList.Add(float.Parse(ss[27], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[28]));
+            EffecOffsetYList.Add(float.Parse(ss[28], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[29]));
+            EffecOffsetYList.Add(float.Parse(ss[29], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[30]));
+            EffecOffsetYList.Add(float.Parse(ss[30], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[31]));
+            EffecOffsetYList.Add(float.Parse(ss[31], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[32]));
+            EffecOffsetYList.Add(float.Parse(ss[32], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[33]));
+            EffecOffsetYList.Add(float.Parse(ss[33], CultureInfo.InvariantCulture));
 
             //EffecOffsetYList
-            EffecOffsetYList.Add(float.Parse(ss[34]));
+            EffecOffsetYList.Add(float.Parse(ss[34], CultureInfo.InvariantCulture));
 
             mIsInit = true;
 

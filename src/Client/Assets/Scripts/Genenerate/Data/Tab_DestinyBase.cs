@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Shark
 {
@@ -69,9 +70,9 @@ namespace Shark
                     GoldAttackIce = Int32.Parse(p[18]);
                     GoldAttackFire = Int32.Parse(p[19]);
                     SceneGroupPointId = Int32.Parse(p[20]);
-                    Scale = Single.Parse(p[21]);
-                    RotateY = Single.Parse(p[22]);
-                    OffsetY = Single.Parse(p[23]);
+                    Scale = Single.Parse(p[21], CultureInfo.InvariantCulture);
+                    RotateY = Single.Parse(p[22], CultureInfo.InvariantCulture);
+                    OffsetY = Single.Parse(p[23], CultureInfo.InvariantCulture);
                     SystemBroadCastId = Int32.Parse(p[24]);
                     PassiveSkillList.Add(Int32.Parse(p[25]));
                     PassiveSkillList.Add(Int32.Parse(p[26]));
@@ -118,9 +119,9 @@ namespace Shark
 				GoldAttackIce =	Int32.Parse(p[18]);
 				GoldAttackFire =	Int32.Parse(p[19]);
 				SceneGroupPointId =	Int32.Parse(p[20]);
-				Scale =	Single.Parse(p[21]);
-				RotateY =	Single.Parse(p[22]);
-				OffsetY =	Single.Parse(p[23]);
+				Scale =	Single.Parse(p[21], CultureInfo.InvariantCulture);
+				RotateY =	Single.Parse(p[22], CultureInfo.InvariantCulture);
+				OffsetY =	Single.Parse(p[23], CultureInfo.InvariantCulture);
 				SystemBroadCastId =	Int32.Parse(p[24]);
 				PassiveSkillList.Add(Int32.Parse(p[25]));
 				PassiveSkillList.Add(Int32.Parse(p[26]));

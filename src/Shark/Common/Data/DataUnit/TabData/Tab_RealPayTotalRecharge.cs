@@ -1,6 +1,7 @@
 using _HotfixScripts.Scripts.Data;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 namespace Shark
 {
 	public class Tab_RealPayTotalRecharge : IDataUnit
@@ -66,17 +67,17 @@ namespace Shark
 				RewardItemNumList.Add(int.Parse(array[18]));
 				BigFake = array[19];
 				TitleIconName = array[20];
-				TitleIconPositionX = float.Parse(array[21]);
-				TitleIconPositionY = float.Parse(array[22]);
-				TitleIconPositionZ = float.Parse(array[23]);
+				TitleIconPositionX = float.Parse(array[21], CultureInfo.InvariantCulture);
+				TitleIconPositionY = float.Parse(array[22], CultureInfo.InvariantCulture);
+				TitleIconPositionZ = float.Parse(array[23], CultureInfo.InvariantCulture);
 				DescIconName = array[24];
-				DescIconPositionX = float.Parse(array[25]);
-				DescIconPositionY = float.Parse(array[26]);
-				DescIconPositionZ = float.Parse(array[27]);
+				DescIconPositionX = float.Parse(array[25], CultureInfo.InvariantCulture);
+				DescIconPositionY = float.Parse(array[26], CultureInfo.InvariantCulture);
+				DescIconPositionZ = float.Parse(array[27], CultureInfo.InvariantCulture);
 				RewardShowTitleIcon = array[28];
-				RewardShowTitleIconPositionX = float.Parse(array[29]);
-				RewardShowTitleIconPositionY = float.Parse(array[30]);
-				RewardShowTitleIconPositionZ = float.Parse(array[31]);
+				RewardShowTitleIconPositionX = float.Parse(array[29], CultureInfo.InvariantCulture);
+				RewardShowTitleIconPositionY = float.Parse(array[30], CultureInfo.InvariantCulture);
+				RewardShowTitleIconPositionZ = float.Parse(array[31], CultureInfo.InvariantCulture);
 				SkillId = int.Parse(array[32]);
 				DailyRewardId = int.Parse(array[33]);
 				FakeObjName = array[34];
@@ -114,17 +115,17 @@ namespace Shark
 			RewardItemNumList.Add(int.Parse(array[18]));
 			BigFake = array[19];
 			TitleIconName = array[20];
-			TitleIconPositionX = float.Parse(array[21]);
-			TitleIconPositionY = float.Parse(array[22]);
-			TitleIconPositionZ = float.Parse(array[23]);
+			TitleIconPositionX = float.Parse(array[21], CultureInfo.InvariantCulture);
+			TitleIconPositionY = float.Parse(array[22], CultureInfo.InvariantCulture);
+			TitleIconPositionZ = float.Parse(array[23], CultureInfo.InvariantCulture);
 			DescIconName = array[24];
-			DescIconPositionX = float.Parse(array[25]);
-			DescIconPositionY = float.Parse(array[26]);
-			DescIconPositionZ = float.Parse(array[27]);
+			DescIconPositionX = float.Parse(array[25], CultureInfo.InvariantCulture);
+			DescIconPositionY = float.Parse(array[26], CultureInfo.InvariantCulture);
+			DescIconPositionZ = float.Parse(array[27], CultureInfo.InvariantCulture);
 			RewardShowTitleIcon = array[28];
-			RewardShowTitleIconPositionX = float.Parse(array[29]);
-			RewardShowTitleIconPositionY = float.Parse(array[30]);
-			RewardShowTitleIconPositionZ = float.Parse(array[31]);
+			RewardShowTitleIconPositionX = float.Parse(array[29], CultureInfo.InvariantCulture);
+			RewardShowTitleIconPositionY = float.Parse(array[30], CultureInfo.InvariantCulture);
+			RewardShowTitleIconPositionZ = float.Parse(array[31], CultureInfo.InvariantCulture);
 			SkillId = int.Parse(array[32]);
 			DailyRewardId = int.Parse(array[33]);
 			FakeObjName = array[34];

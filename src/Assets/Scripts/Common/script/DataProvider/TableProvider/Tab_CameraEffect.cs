@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using System.Globalization;
 
 //------------------------------------------------
 // TabGen auto generated code, don't modify it!
@@ -36,28 +37,28 @@ namespace Shark
             Type = int.Parse(ss[1]);
 
             //ParamList
-            ParamList.Add(float.Parse(ss[2]));
+            ParamList.Add(float.Parse(ss[2], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[3]));
+            ParamList.Add(float.Parse(ss[3], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[4]));
+            ParamList.Add(float.Parse(ss[4], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[5]));
+            ParamList.Add(float.Parse(ss[5], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[6]));
+            ParamList.Add(float.Parse(ss[6], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[7]));
+            ParamList.Add(float.Parse(ss[7], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[8]));
+            ParamList.Add(float.Parse(ss[8], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[9]));
+            ParamList.Add(float.Parse(ss[9], CultureInfo.InvariantCulture));
 
             mIsInit = true;
 
@@ -76,28 +77,28 @@ namespace Shark
             Type = int.Parse(ss[1]);
 
             //ParamList
-            ParamList.Add(float.Parse(ss[2]));
+            ParamList.Add(float.Parse(ss[2], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[3]));
+            ParamList.Add(float.Parse(ss[3], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[4]));
+            ParamList.Add(float.Parse(ss[4], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[5]));
+            ParamList.Add(float.Parse(ss[5], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[6]));
+            ParamList.Add(float.Parse(ss[6], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[7]));
+            ParamList.Add(float.Parse(ss[7], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[8]));
+            ParamList.Add(float.Parse(ss[8], CultureInfo.InvariantCulture));
 
             //ParamList
-            ParamList.Add(float.Parse(ss[9]));
+            ParamList.Add(float.Parse(ss[9], CultureInfo.InvariantCulture));
 
             mIsInit = true;
 

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 
 //------------------------------------------------
 // TabGen auto generated code, don't modify it!
@@ -47,7 +48,7 @@ namespace Shark
             AttackAnimaId = int.Parse(ss[3]);
 
             //间隔
-            Interval = float.Parse(ss[4]);
+            Interval = float.Parse(ss[4], CultureInfo.InvariantCulture);
 
             //AppearEffectId
             AppearEffectId = int.Parse(ss[5]);
@@ -59,7 +60,7 @@ namespace Shark
             UIModel = int.Parse(ss[7]);
 
             //气泡高度
-            PaoPaoHeight = float.Parse(ss[8]);
+            PaoPaoHeight = float.Parse(ss[8], CultureInfo.InvariantCulture);
 
             mIsInit = true;
 
@@ -84,7 +85,7 @@ namespace Shark
             AttackAnimaId = int.Parse(ss[3]);
 
             //间隔
-            Interval = float.Parse(ss[4]);
+            Interval = float.Parse(ss[4], CultureInfo.InvariantCulture);
 
             //AppearEffectId
             AppearEffectId = int.Parse(ss[5]);
@@ -96,7 +97,7 @@ namespace Shark
             UIModel = int.Parse(ss[7]);
 
             //气泡高度
-            PaoPaoHeight = float.Parse(ss[8]);
+            PaoPaoHeight = float.Parse(ss[8], CultureInfo.InvariantCulture);
 
             mIsInit = true;
 

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 
 //------------------------------------------------
 // TabGen auto generated code, don't modify it!
@@ -55,19 +56,19 @@ namespace Shark
             Dummy = ss[5];
 
             //缩放X
-            ScaleX = float.Parse(ss[6]);
+            ScaleX = float.Parse(ss[6], CultureInfo.InvariantCulture);
 
             //缩放Y
-            ScaleY = float.Parse(ss[7]);
+            ScaleY = float.Parse(ss[7], CultureInfo.InvariantCulture);
 
             //缩放Z
-            ScaleZ = float.Parse(ss[8]);
+            ScaleZ = float.Parse(ss[8], CultureInfo.InvariantCulture);
 
             //模型
             UIModel = int.Parse(ss[9]);
 
             //翅膀缩放
-            EffectWingScale = float.Parse(ss[10]);
+            EffectWingScale = float.Parse(ss[10], CultureInfo.InvariantCulture);
 
             mIsInit = true;
 
@@ -98,19 +99,19 @@ namespace Shark
             Dummy = ss[5];
 
             //缩放X
-            ScaleX = float.Parse(ss[6]);
+            ScaleX = float.Parse(ss[6], CultureInfo.InvariantCulture);
 
             //缩放Y
-            ScaleY = float.Parse(ss[7]);
+            ScaleY = float.Parse(ss[7], CultureInfo.InvariantCulture);
 
             //缩放Z
-            ScaleZ = float.Parse(ss[8]);
+            ScaleZ = float.Parse(ss[8], CultureInfo.InvariantCulture);
 
             //模型
             UIModel = int.Parse(ss[9]);
 
             //翅膀缩放
-            EffectWingScale = float.Parse(ss[10]);
+            EffectWingScale = float.Parse(ss[10], CultureInfo.InvariantCulture);
 
             mIsInit = true;
 

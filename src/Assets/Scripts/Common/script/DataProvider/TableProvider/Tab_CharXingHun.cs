@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 
 //------------------------------------------------
 // TabGen auto generated code, don't modify it!
@@ -53,7 +54,7 @@ namespace Shark
             AttackAnimaId = int.Parse(ss[4]);
 
             //间隔
-            Interval = float.Parse(ss[5]);
+            Interval = float.Parse(ss[5], CultureInfo.InvariantCulture);
 
             //AppearEffectId
             AppearEffectId = int.Parse(ss[6]);
@@ -62,16 +63,16 @@ namespace Shark
             DisappearEffectId = int.Parse(ss[7]);
 
             //ModelOffsetY
-            ModelOffsetY = float.Parse(ss[8]);
+            ModelOffsetY = float.Parse(ss[8], CultureInfo.InvariantCulture);
 
             //FlyOffsetY
-            FlyOffsetY = float.Parse(ss[9]);
+            FlyOffsetY = float.Parse(ss[9], CultureInfo.InvariantCulture);
 
             //EffectOffsetY
-            EffectOffsetY = float.Parse(ss[10]);
+            EffectOffsetY = float.Parse(ss[10], CultureInfo.InvariantCulture);
 
             //Scale
-            Scale = float.Parse(ss[11]);
+            Scale = float.Parse(ss[11], CultureInfo.InvariantCulture);
 
             mIsInit = true;
 
@@ -99,7 +100,7 @@ namespace Shark
             AttackAnimaId = int.Parse(ss[4]);
 
             //间隔
-            Interval = float.Parse(ss[5]);
+            Interval = float.Parse(ss[5], CultureInfo.InvariantCulture);
 
             //AppearEffectId
             AppearEffectId = int.Parse(ss[6]);
@@ -108,16 +109,16 @@ namespace Shark
             DisappearEffectId = int.Parse(ss[7]);
 
             //ModelOffsetY
-            ModelOffsetY = float.Parse(ss[8]);
+            ModelOffsetY = float.Parse(ss[8], CultureInfo.InvariantCulture);
 
             //FlyOffsetY
-            FlyOffsetY = float.Parse(ss[9]);
+            FlyOffsetY = float.Parse(ss[9], CultureInfo.InvariantCulture);
 
             //EffectOffsetY
-            EffectOffsetY = float.Parse(ss[10]);
+            EffectOffsetY = float.Parse(ss[10], CultureInfo.InvariantCulture);
 
             //Scale
-            Scale = float.Parse(ss[11]);
+            Scale = float.Parse(ss[11], CultureInfo.InvariantCulture);
 
             mIsInit = true;
 

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 
 //------------------------------------------------
 // TabGen auto generated code, don't modify it!
@@ -43,16 +44,16 @@ namespace Shark
             Id = int.Parse(ss[0]);
 
             //TargetPosX
-            TargetPosX = float.Parse(ss[1]);
+            TargetPosX = float.Parse(ss[1], CultureInfo.InvariantCulture);
 
             //TargetPosY
-            TargetPosY = float.Parse(ss[2]);
+            TargetPosY = float.Parse(ss[2], CultureInfo.InvariantCulture);
 
             //TargetPosZ
-            TargetPosZ = float.Parse(ss[3]);
+            TargetPosZ = float.Parse(ss[3], CultureInfo.InvariantCulture);
 
             //TargetPosRadius
-            TargetPosRadius = float.Parse(ss[4]);
+            TargetPosRadius = float.Parse(ss[4], CultureInfo.InvariantCulture);
 
             //SpeakerID
             SpeakerID = int.Parse(ss[5]);
@@ -67,7 +68,7 @@ namespace Shark
             Story = ss[8];
 
             //NextPageTime
-            NextPageTime = float.Parse(ss[9]);
+            NextPageTime = float.Parse(ss[9], CultureInfo.InvariantCulture);
 
             //SoundID
             SoundID = int.Parse(ss[10]);
@@ -95,16 +96,16 @@ namespace Shark
             string[] ss = dataRow.Split('\t');
 
             //TargetPosX
-            TargetPosX = float.Parse(ss[1]);
+            TargetPosX = float.Parse(ss[1], CultureInfo.InvariantCulture);
 
             //TargetPosY
-            TargetPosY = float.Parse(ss[2]);
+            TargetPosY = float.Parse(ss[2], CultureInfo.InvariantCulture);
 
             //TargetPosZ
-            TargetPosZ = float.Parse(ss[3]);
+            TargetPosZ = float.Parse(ss[3], CultureInfo.InvariantCulture);
 
             //TargetPosRadius
-            TargetPosRadius = float.Parse(ss[4]);
+            TargetPosRadius = float.Parse(ss[4], CultureInfo.InvariantCulture);
 
             //SpeakerID
             SpeakerID = int.Parse(ss[5]);
@@ -119,7 +120,7 @@ namespace Shark
             Story = ss[8];
 
             //NextPageTime
-            NextPageTime = float.Parse(ss[9]);
+            NextPageTime = float.Parse(ss[9], CultureInfo.InvariantCulture);
 
             //SoundID
             SoundID = int.Parse(ss[10]);

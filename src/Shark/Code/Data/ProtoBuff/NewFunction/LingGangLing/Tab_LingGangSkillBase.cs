@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Shark;
+using System.Globalization;
 
 namespace Shark
 {
@@ -50,11 +51,11 @@ namespace Shark
 				TakeEffectValue = int.Parse(record[13]);
 				TakeEffectValueSec = int.Parse(record[14]);
 				StrDescId = int.Parse(record[15]);
-				DescParamList.Add( float.Parse(record[16]) );
-				DescParamList.Add( float.Parse(record[17]) );
-				DescParamList.Add( float.Parse(record[18]) );
-				DescParamList.Add( float.Parse(record[19]) );
-				DescParamList.Add( float.Parse(record[20]) );
+				DescParamList.Add( float.Parse(record[16], CultureInfo.InvariantCulture) );
+				DescParamList.Add( float.Parse(record[17], CultureInfo.InvariantCulture) );
+				DescParamList.Add( float.Parse(record[18], CultureInfo.InvariantCulture) );
+				DescParamList.Add( float.Parse(record[19], CultureInfo.InvariantCulture) );
+				DescParamList.Add( float.Parse(record[20], CultureInfo.InvariantCulture) );
 				BorderType = int.Parse(record[21]);
 			    mIsInit = true;
 		    }
@@ -82,11 +83,11 @@ namespace Shark
 			TakeEffectValue = int.Parse(record[13]);
 			TakeEffectValueSec = int.Parse(record[14]);
 			StrDescId = int.Parse(record[15]);
-			DescParamList.Add( float.Parse(record[16]) );
-			DescParamList.Add( float.Parse(record[17]) );
-			DescParamList.Add( float.Parse(record[18]) );
-			DescParamList.Add( float.Parse(record[19]) );
-			DescParamList.Add( float.Parse(record[20]) );
+			DescParamList.Add( float.Parse(record[16], CultureInfo.InvariantCulture) );
+			DescParamList.Add( float.Parse(record[17], CultureInfo.InvariantCulture) );
+			DescParamList.Add( float.Parse(record[18], CultureInfo.InvariantCulture) );
+			DescParamList.Add( float.Parse(record[19], CultureInfo.InvariantCulture) );
+			DescParamList.Add( float.Parse(record[20], CultureInfo.InvariantCulture) );
 			BorderType = int.Parse(record[21]);
 		    mIsInit = true;
 		    dataRow = string.Empty;

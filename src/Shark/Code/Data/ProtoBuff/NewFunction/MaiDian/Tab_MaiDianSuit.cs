@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Shark;
+using System.Globalization;
 
 namespace Shark
 {
@@ -58,8 +59,8 @@ namespace Shark
 				SkillList.Add( int.Parse(record[14]) );
 				SkillList.Add( int.Parse(record[15]) );
 				Photo = record[16];
-				PositionX = float.Parse(record[17]);
-				PositionY = float.Parse(record[18]);
+				PositionX = float.Parse(record[17], CultureInfo.InvariantCulture);
+				PositionY = float.Parse(record[18], CultureInfo.InvariantCulture);
 				Model = int.Parse(record[19]);
 				Button = int.Parse(record[20]);
 				Wear = int.Parse(record[21]);
@@ -69,9 +70,9 @@ namespace Shark
 				GetNewModelId = int.Parse(record[25]);
 				OpenServerDay = int.Parse(record[26]);
 				IsLevelHundred = record[27].ToUpper().Equals("TRUE") ? true : false;
-				ModelScale = float.Parse(record[28]);
-				XOffSet = float.Parse(record[29]);
-				YOffSet = float.Parse(record[30]);
+				ModelScale = float.Parse(record[28], CultureInfo.InvariantCulture);
+				XOffSet = float.Parse(record[29], CultureInfo.InvariantCulture);
+				YOffSet = float.Parse(record[30], CultureInfo.InvariantCulture);
 			    mIsInit = true;
 		    }
 	    }
@@ -99,8 +100,8 @@ namespace Shark
 			SkillList.Add( int.Parse(record[14]) );
 			SkillList.Add( int.Parse(record[15]) );
 			Photo = record[16];
-			PositionX = float.Parse(record[17]);
-			PositionY = float.Parse(record[18]);
+			PositionX = float.Parse(record[17], CultureInfo.InvariantCulture);
+			PositionY = float.Parse(record[18], CultureInfo.InvariantCulture);
 			Model = int.Parse(record[19]);
 			Button = int.Parse(record[20]);
 			Wear = int.Parse(record[21]);
@@ -110,9 +111,9 @@ namespace Shark
 			GetNewModelId = int.Parse(record[25]);
 			OpenServerDay = int.Parse(record[26]);
 			IsLevelHundred = record[27].ToUpper().Equals("TRUE") ? true : false;
-			ModelScale = float.Parse(record[28]);
-			XOffSet = float.Parse(record[29]);
-			YOffSet = float.Parse(record[30]);
+			ModelScale = float.Parse(record[28], CultureInfo.InvariantCulture);
+			XOffSet = float.Parse(record[29], CultureInfo.InvariantCulture);
+			YOffSet = float.Parse(record[30], CultureInfo.InvariantCulture);
 		    mIsInit = true;
 		    dataRow = string.Empty;
 	    }
